@@ -1,0 +1,379 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using WK.Extensions; 
+using WK.Core;
+using WK.Windows;
+using WK.Windows.Forms;
+using WK.Windows.Forms.Validators;
+using ELDETEC.Radar;
+using ELDETEC.Radar.Windows;
+
+using ELDETEC.Radar.Folha;
+using ELDETEC.Radar.Folha.Biz;
+using ELDETEC.Radar.Folha.Configurations;
+using ELDETEC.Radar.Folha.Objetos;
+using ELDETEC.Radar.Folha.Windows;
+using ELDETEC.Radar.Folha.Windows.Helpers;
+
+namespace FPEvento
+{
+	public partial class MainForm : ELDETEC.Radar.Windows.RadarDataForm
+	{
+		/// <summary>
+		/// Field names below come from the designer and are wired in InitializeComponent; renaming
+		/// one means updating that code too.
+		/// </summary>
+		private ELDETEC.Radar.Windows.RadarStatusBar radarStatusBar;
+		private ELDETEC.Radar.Windows.RadarCommandList radarCommandList;
+		private ELDETEC.Radar.Windows.RadarToolBar radarToolBar;
+		private WK.Windows.Forms.WKGrid wkGrid;
+		private WK.Windows.Forms.WKSplitter horzSplitter;
+		private System.Windows.Forms.MenuItem exibirConfigurarListaPlaceHolderMenuItem;
+		private System.Windows.Forms.MenuItem exibirConfigurarListaMenuItem;
+		private System.Windows.Forms.Panel dataPanel;
+		private System.Windows.Forms.Button okButton;
+		private System.Windows.Forms.Button cancelarButton;
+		private System.Windows.Forms.Label acaoLabel;
+		private System.Windows.Forms.MainMenu mainMenu;
+		private System.Windows.Forms.MenuItem arquivoMenuItem;
+		private System.Windows.Forms.MenuItem arquivoAbrirEmpresaMenuItem;
+		private System.Windows.Forms.MenuItem arquivoFecharEmpresaMenuItem;
+		private System.Windows.Forms.MenuItem arquivoImprimirMenuItem;
+		private System.Windows.Forms.MenuItem arquivoSairMenuItem;
+		private System.Windows.Forms.MenuItem editarMenuItem;
+		private System.Windows.Forms.MenuItem editarRecortarMenuItem;
+		private System.Windows.Forms.MenuItem editarCopiarMenuItem;
+		private System.Windows.Forms.MenuItem editarColarMenuItem;
+		private System.Windows.Forms.MenuItem editarIncluirMenuItem;
+		private System.Windows.Forms.MenuItem exibirMenuItem;
+		private System.Windows.Forms.MenuItem exibirBarraStatusMenuItem;
+		private System.Windows.Forms.MenuItem exibirFiltroMenuItem;
+		private System.Windows.Forms.MenuItem separator1MenuItem;
+		private System.Windows.Forms.MenuItem separator2MenuItem;
+		private System.Windows.Forms.MenuItem separator3MenuItem;
+		private System.Windows.Forms.MenuItem separadorcadastrosMenuItem;
+		private System.Windows.Forms.MenuItem ajudaMenuItem;
+		private System.Windows.Forms.MenuItem ajudaAjudaRadarMenuItem;
+		private System.Windows.Forms.MenuItem ajudaConteudoIndiceMenuItem;
+		private System.Windows.Forms.MenuItem separator5MenuItem;
+		private System.Windows.Forms.MenuItem ajudaSobreMenuItem;
+		private System.Windows.Forms.MenuItem exibirAtualizarMenuItem;
+		private System.Windows.Forms.MenuItem menuItem2;
+
+		private WK.Windows.Forms.FormDataBinder formDataBinder;
+		private WK.Windows.Forms.Validators.FormValidator formValidator;
+		/// <summary>
+		/// Set while a custom rule raises an exception, so later steps can tell that it happened.
+		/// </summary>
+		private bool gerouExcecaoRegraPersonalizada = false;
+		/// <summary>
+		/// Set while a record is being loaded into the controls, so change handlers can tell a load
+		/// apart from a user edit.
+		/// </summary>
+		private bool mostrandoRegistro = false;
+
+		private System.Windows.Forms.MenuItem editarExcluirMenuItem;
+		private System.Windows.Forms.MenuItem editarLimparMenuItem;
+		private WK.Windows.Forms.WKSplitter vertSplitter;
+		private ELDETEC.Radar.Folha.Windows.TabelaEventoTreeView treeView;
+		private WK.Windows.Forms.WKGridColumn codigoGridColumn;
+		private WK.Windows.Forms.WKGridColumn descricaoGridColumn;
+		private System.Windows.Forms.Label label1;
+		private WK.Windows.Forms.WKTextBox codigoTextBox;
+		private WK.Windows.Forms.WKTabControl tabControl;
+		private System.Windows.Forms.TabPage principalTabPage;
+		private WK.Windows.Forms.WKTextBox descricaoTextBox;
+		private System.Windows.Forms.Label label2;
+		private WK.Windows.Forms.Validators.RequiredFieldValidator codigoRequiredFieldValidator;
+		private WK.Windows.Forms.Validators.RequiredFieldValidator descricaoRequiredFieldValidator;
+		private WK.Windows.Forms.Validators.NumericValidator codigoNumericValidator;
+		private System.Windows.Forms.Label label3;
+		private WK.Windows.Forms.Validators.CompareValidator tipoCompareValidator;
+		private System.Windows.Forms.Label label4;
+		private WK.Windows.Forms.WKGridColumn tipowkGridColumn;
+		private WK.Windows.Forms.WKGridColumn operacaowkGridColumn;
+		private System.Windows.Forms.TabPage basesTabPage;
+		private System.Windows.Forms.Label label7;
+		private WK.Windows.Forms.WKTextBox novoCodigoTextBox;
+		private WK.Windows.Forms.Validators.RequiredFieldValidator novoCodigoRequiredFieldValidator;
+		private WK.Windows.Forms.Validators.NumericValidator novoCodigoNumericValidator;
+		private WK.Windows.Forms.WKGridColumn regraGridColumn;
+		private WK.Windows.Forms.WKGridColumn tipoGridColumn;
+		private WK.Windows.Forms.WKGridColumn tipoBaseGridColumn;
+		private WK.Windows.Forms.WKGridColumn tipoOperacaoBaseGridColumn;
+		private WK.Windows.Forms.WKGridColumn eventoBaseGridColumn;
+		private WK.Windows.Forms.WKGridColumn valorBaseGridColumn;
+		private ELDETEC.Radar.Folha.Windows.TipoEventoComboBox tipoEventoComboBox;
+		private System.Windows.Forms.Label regraLabel;
+		private WK.Windows.Forms.Validators.RequiredFieldValidator regraRequiredFieldValidator;
+		private System.Windows.Forms.TabPage filtroTabPage;
+		private System.Windows.Forms.TabPage situacoesTabPage;
+		private System.Windows.Forms.TabPage vinculosTabPage;
+		private System.Windows.Forms.TabPage folhasTabPage;
+		private System.Windows.Forms.TabPage tiposSalarioTabPage;
+		private System.Windows.Forms.Label label11;
+		private WK.Windows.Forms.WKTabControl wkTabControl;
+		private System.Windows.Forms.ListBox sitSelecListBox;
+		private System.Windows.Forms.ListBox sitDispoListBox;
+		private System.Windows.Forms.CheckBox sitCheckBox;
+		private System.Windows.Forms.Button remAllSitButton;
+		private System.Windows.Forms.Button remSitButton;
+		private System.Windows.Forms.Button addAllSitButton;
+		private System.Windows.Forms.Button addSitButton;
+		private System.Windows.Forms.Button remAllButton;
+		private System.Windows.Forms.Button remButton;
+		private System.Windows.Forms.Button addAllVinButton;
+		private System.Windows.Forms.Button addVinButton;
+		private System.Windows.Forms.CheckBox vinCheckBox;
+		private System.Windows.Forms.ListBox vinSelecListBox;
+		private System.Windows.Forms.ListBox vinDispoListBox;
+		private System.Windows.Forms.Label label12;
+		private System.Windows.Forms.Button remAllFolButton;
+		private System.Windows.Forms.Button remFolButton;
+		private System.Windows.Forms.Button addAllFolButton;
+		private System.Windows.Forms.Button addFolButton;
+		private System.Windows.Forms.CheckBox folCheckBox;
+		private System.Windows.Forms.ListBox folSelecListBox;
+		private System.Windows.Forms.ListBox folDispoListBox;
+		private System.Windows.Forms.Label label13;
+		private System.Windows.Forms.Button remAllSalButton;
+		private System.Windows.Forms.Button remSalButton;
+		private System.Windows.Forms.Button addAllSalButton;
+		private System.Windows.Forms.Button addSalButton;
+		private System.Windows.Forms.CheckBox salCheckBox;
+		private System.Windows.Forms.ListBox salSelecListBox;
+		private System.Windows.Forms.ListBox salDispoListBox;
+		private System.Windows.Forms.Label label14;
+		private WK.Windows.Forms.Command enableManagerControlsCommand;
+		private WK.Windows.Forms.Command enableAcumuladoresGroupCommand;
+		private WK.Windows.Forms.Command enableButtonAcumuladoresGroupCommand;
+		private System.Windows.Forms.MenuItem cadastrosMenuItem;
+		private ELDETEC.Radar.Folha.Windows.RegraTextBox regraTextBox;
+
+		private WK.Windows.Forms.Validators.CustomValidator eventoBaseCustomValidator;
+		private System.Windows.Forms.Label label15;
+		private System.Windows.Forms.Label label16;
+		private System.Windows.Forms.Label label17;
+		private System.Windows.Forms.Label label18;
+		private WK.Windows.Forms.DataTextBox inativoDesdeTextBox;
+		private WK.Windows.Forms.DataTextBox reativarApartirTextBox;
+		private System.Windows.Forms.CheckBox eventoInativoCheckBox;
+		private System.Windows.Forms.CheckBox reativarApartirCheckBox;
+		private WK.Windows.Forms.WKGridColumn grupoRegraGridColumn;
+		private WK.Windows.Forms.Command validaDataEventoInativoCommand;
+		private System.Windows.Forms.Label labelMediaAdicional;
+		private System.ComponentModel.IContainer components;
+
+		private System.Windows.Forms.Button buscaHistoricoEventosButton;
+		private System.Windows.Forms.MenuItem cadastrarNovaTabelaMenuItem;
+		private System.Windows.Forms.MenuItem sincronizarTabelaMenuItem;
+		private System.Windows.Forms.MenuItem exibirFerramentasMenuItem;
+		private WK.Windows.Forms.Command cadastroTabelaEventosCommand;
+		private System.Windows.Forms.TabPage acumulTabPage;
+		private System.Windows.Forms.Label labelValor;
+		private System.Windows.Forms.Button novoAcumuladorButton;
+		private ELDETEC.Radar.Folha.Windows.TipoOperacaoComboBox tipoOperacaoComboBox;
+		private System.Windows.Forms.Button removeAcumuladorButton;
+		private System.Windows.Forms.Button adicionaAcumuladorButton;
+		private System.Windows.Forms.Label label6;
+		private ELDETEC.Radar.Folha.Windows.TipoAcumuladorComboBox tipoAcumuladorComboBox;
+		private System.Windows.Forms.Label label5;
+		private WK.Windows.Forms.WKGrid acumuladoresGrid;
+		private WK.Windows.Forms.WKValorTextBox valorTextBox;
+		private ELDETEC.Radar.Folha.Windows.MediaEventoTextBox mediaEventoTextBox;
+		private WK.Windows.Forms.WKToolTipLabel descAdicionalLabel;
+		private WK.Windows.Forms.WKToolTipLabel descMediaLabel;
+		private ELDETEC.Radar.Folha.Windows.AdicionalTextBox adicionalTextBox;
+		private ELDETEC.Radar.Folha.Windows.BaseCalculoEventoUserControl baseCalculoEventoUserControl;
+		private AdicionaisBotaoEstendidoForm adicionaisBotaoEstendidoForm;
+		private System.Windows.Forms.Label labelProvisao;
+		private ELDETEC.Radar.Folha.Windows.TipoEventoProvisaoComboBox provisaoComboBox;
+
+		/// <summary>
+		/// Null when the base editor is not an EventoRegistroEditor; the constructor always sets
+		/// one.
+		/// </summary>
+		internal EventoRegistroEditor Editor
+		{
+			get
+			{
+				return base.Editor as EventoRegistroEditor;
+			}
+		}
+
+		/// <summary>
+		/// Created on first use and then reused for every opening of the allowance dialog, so its
+		/// last selection stays in memory between uses.
+		/// </summary>
+		private AdicionaisBotaoEstendidoForm AdicionaisBotaoEstendidoForm 
+		{
+			get 
+			{
+				if( this.adicionaisBotaoEstendidoForm == null )
+                    this.adicionaisBotaoEstendidoForm = new AdicionaisBotaoEstendidoForm(  );
+				return this.adicionaisBotaoEstendidoForm;
+			}
+		}
+
+        /// <summary>
+        /// The editor must be set before InitializeComponent and WKInitializeForm, because both
+        /// read it through the Editor property.
+        /// </summary>
+        public MainForm()
+		{
+			EventoRegistroEditor registroEditor = new EventoRegistroEditor();
+			base.Editor = registroEditor;
+
+			// turn off this checking
+			Control.CheckForIllegalCrossThreadCalls = false;
+
+			//
+			// Required for Windows Form Designer support
+			//
+			InitializeComponent();
+
+			WKInitializeForm();
+		}
+
+		/// <summary>
+		/// Wires the editor, the grid and the command list together, so it has to run after
+		/// InitializeComponent has created those controls.
+		/// </summary>
+		private void WKInitializeForm()
+		{
+            //
+			// Atualiza as referências
+			Editor.StatusBar = this.radarStatusBar;
+			this.wkGrid.Editor = Editor;
+
+			// These handlers tie the editor's show, fetch and save events to this screen; they
+			// must be attached before OnInclusao below, which can already raise them.
+			Editor.MostraRegistros	  += new RegistroEventHandler( this.OnMostraRegistros      );
+			Editor.RecuperaRegistros  += new RegistroEventHandler( this.OnRecuperaRegistros    );
+			Editor.RegistrosGravados  += new RegistroEventHandler( this.OnRegistrosGravados    );
+
+			// The command list acts on this grid, so the grid has to be set before the commands
+			// are bound to menu items.
+			this.radarCommandList.Grid = this.wkGrid;
+	 
+			// Vincula comandos aos controles
+            this.radarCommandList.SetCommand(this.arquivoAbrirEmpresaMenuItem    , this.radarCommandList.AbreEmpresaCommand		    );
+			this.radarCommandList.SetCommand(this.arquivoFecharEmpresaMenuItem   , this.radarCommandList.FechaEmpresaCommand		);
+			this.radarCommandList.SetCommand(this.exibirAtualizarMenuItem        , this.radarCommandList.AtualizarCommand			);
+            this.radarCommandList.SetCommand(this.acaoLabel                      , this.radarCommandList.AlteracaoConsultaCommand	);
+            this.radarCommandList.SetCommand(this.editarIncluirMenuItem          , this.radarCommandList.IncluirCommand			);
+            
+            this.radarCommandList.SetCommand(this.exibirBarraStatusMenuItem	     , this.radarCommandList.ExibirBarraStatusCommand	);
+            this.radarCommandList.SetCommand(this.arquivoImprimirMenuItem		 , this.radarCommandList.ImprimirCommand			);
+            this.radarCommandList.SetCommand(this.editarLimparMenuItem           , this.radarCommandList.LimparCommand				);
+            this.radarCommandList.SetCommand(this.ajudaSobreMenuItem			 , this.radarCommandList.SobreCommand				);
+			this.radarCommandList.SetCommand(this.ajudaAjudaRadarMenuItem		 , this.radarCommandList.AjudaDoRadarCommand		);
+			this.radarCommandList.SetCommand(this.ajudaConteudoIndiceMenuItem    , this.radarCommandList.ConteudoEIndiceCommand		);
+			this.radarCommandList.SetCommand(this.arquivoSairMenuItem			 , this.radarCommandList.SairCommand				);
+			this.radarCommandList.SetCommand(this.exibirFerramentasMenuItem        , this.radarCommandList.ExibirBarraFerramentasCommand    );
+			// The list configuration item is bound to a command with no action.
+			this.radarCommandList.SetCommand(this.exibirConfigurarListaMenuItem  , this.radarCommandList.EmptyCommand               );
+			this.radarCommandList.SetCommand(this.editarCopiarMenuItem             , this.radarCommandList.CopiarCommand                );
+			this.radarCommandList.SetCommand(this.editarColarMenuItem              , this.radarCommandList.ColarCommand                 );
+			this.radarCommandList.SetCommand(this.editarRecortarMenuItem           , this.radarCommandList.RecortarCommand              );
+
+			// The About item takes the running application's name, so it needs no change when the
+			// screen is hosted by another application.
+			this.ajudaSobreMenuItem.Text = "&Sobre " + WinApp.Current.Nome;
+
+            // Filter, delete and find are hidden here and on the Edit and View menus below, so
+            // this screen offers no way to delete a pay item or filter the list.
+            this.radarToolBar.FiltroToolBarButton.Visible = false;
+            this.radarToolBar.ExcluirToolBarButton.Visible = false;
+            this.radarToolBar.LocalizarToolBarButton.Visible = false;
+
+			this.editarExcluirMenuItem.Visible = false;
+			this.exibirFiltroMenuItem.Visible = false;
+				
+			// Actualiza interface
+			Editor.OnInclusao();
+
+            // Subscribes to a static event. The handler stays attached for as long as
+            // RadarInstance lives.
+            RadarInstance.InicializouEmpresa += new EmpresaEventHandler(OnInicializouEmpresa);
+
+			// The same setting hides both ways of registering a pay item table: the tree menu and
+			// the menu item.
+			this.treeView.MenuCadastroTabelaEventoVisivel = !RadarFolhaAppSettings.ImpedirEdicaoTabelaEventosPadrao;
+			this.cadastrarNovaTabelaMenuItem.Visible      = !RadarFolhaAppSettings.ImpedirEdicaoTabelaEventosPadrao;
+
+            (adicionalTextBox.BotaoEstendido).Click += new EventHandler(adicionalTextBox_BotaoEstendido_Click);
+
+		}
+
+        void adicionalTextBox_BotaoEstendido_Click(object sender, EventArgs e)
+        {
+            // Works on the first selected record only, and assumes at least one record is selected
+            // and that its edited object is an Evento; otherwise the index or the cast result
+            // fails before the dialog opens.
+            Evento evento = Editor.Selecionados[0].Editado as Evento;            
+            // The dialog is seeded with the item's current allowance ids and filtered by the
+            // allowance type set on the text box, so it opens showing only allowances of that type
+            // with the current ones marked.
+            this.AdicionaisBotaoEstendidoForm.IdsAdicionaisSelecionados = evento.IdsAdicionais;
+            this.AdicionaisBotaoEstendidoForm.TipoAdicionalFiltro = this.adicionalTextBox.TipoAdicional;
+            if (this.AdicionaisBotaoEstendidoForm.ShowDialog(this) == DialogResult.OK)
+            {
+                // The pay item takes the new ids only when the dialog ends with OK; any other
+                // result leaves its ids as they were.
+                evento.IdsAdicionais = AdicionaisBotaoEstendidoForm.IdsAdicionaisSelecionados;                        
+            } 
+
+            // The dialog is shared and keeps its last selection, so the text box is refreshed from
+            // it even when the user cancels; after a cancel it shows what the dialog held, not
+            // necessarily the ids still stored on the pay item.
+            ushort[] idsAdicionaisSelecionados = AdicionaisBotaoEstendidoForm.IdsAdicionaisSelecionados;
+            // A null or empty selection clears the text box instead of building an empty list.
+            if (idsAdicionaisSelecionados != null && idsAdicionaisSelecionados.Length > 0)
+            {
+                this.adicionalTextBox.ObjetosSelecionados = GetListaAdicionais(AdicionaisBotaoEstendidoForm.IdsAdicionaisSelecionados);
+            }
+            else
+            {
+                this.adicionalTextBox.ObjetosSelecionados = null;
+            }
+
+        }
+
+        /// <summary>
+        /// Reads each allowance by id, one call per id, keeping the order of the array and any
+        /// duplicates. The caller never passes null or an empty array.
+        /// </summary>
+        private ArrayList GetListaAdicionais(ushort[] idsAdics)
+        {
+            ArrayList listaAdics = new ArrayList();
+            foreach (ushort id in idsAdics)
+            {
+                listaAdics.Add(this.adicionalTextBox.AdicionalBiz.Le(id));
+            }       
+        
+            return listaAdics;
+        }
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			// Components are disposed only when called from Dispose(); the finalizer path leaves
+			// managed objects alone.
+			if( disposing )
+			{
+				if (components != null) 
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+	}
+}
