@@ -1,14 +1,6 @@
 using System;
-using System.Windows.Forms;
-using ELDETEC.Windows;
 using ELDETEC.Radar.Windows;
-using ELDETEC.Radar.Config;
-using ELDETEC.Objetos;
 using ELDETEC.Radar;
-using ELDETEC.Radar.Folha.Objetos;
-using ELDETEC.Radar.Folha.Data;
-using ELDETEC.Radar.Folha.Biz;
-using ELDETEC.Radar.Biz;
 
 namespace FPRecalculaAcumuladores
 {
@@ -26,7 +18,7 @@ namespace FPRecalculaAcumuladores
 			RadarWinApp app = new RadarWinApp();
 			app.Titulo = "Recalcula Acumuladores";
 			app.Nome = "Recalcula Acumuladores";           
-			RadarInstance.Modulo = Modulo.FolhaPagamento;
+			RadarInstance.Modulo = Modulo.FP;
 			app.Run(typeof (MainForm));
 		}
 	}

@@ -23,7 +23,7 @@ namespace FPRecalculaAcumuladores
             this.tipoFolhaComboBox = new ELDETEC.Radar.Folha.Windows.TipoFolhaComboBox();
             this.competenciaInicialTextBox = new ELDETEC.Radar.Folha.Windows.CompetenciaTextBox();
             this.competenciaFinalTextBox = new ELDETEC.Radar.Folha.Windows.CompetenciaTextBox();
-            this.formValidator = new ELDETEC.Windows.Forms.Validators.FormValidator();
+            this.formValidator = new WK.Windows.Forms.Validators.FormValidator();
             this.acumuladoresRadioButton = new System.Windows.Forms.RadioButton();
             this.folhaInfoRadioButton = new System.Windows.Forms.RadioButton();
             this.label4 = new System.Windows.Forms.Label();
@@ -186,7 +186,7 @@ namespace FPRecalculaAcumuladores
         private ELDETEC.Radar.Folha.Windows.TipoFolhaComboBox tipoFolhaComboBox;
         private ELDETEC.Radar.Folha.Windows.CompetenciaTextBox competenciaInicialTextBox;
         private ELDETEC.Radar.Folha.Windows.CompetenciaTextBox competenciaFinalTextBox;
-        private ELDETEC.Windows.Forms.Validators.FormValidator formValidator;
+        private WK.Windows.Forms.Validators.FormValidator formValidator;
         private System.Windows.Forms.RadioButton acumuladoresRadioButton;
         private System.Windows.Forms.RadioButton folhaInfoRadioButton;
         private System.Windows.Forms.Label label4;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ELDETEC.Radar;
 using ELDETEC.Radar.Folha.Data;
 using ELDETEC.Radar.Folha.Objetos;
-using ELDETEC.Radar.Folha.Windows;
 using ELDETEC.Radar.Windows;
 using System.Collections.Generic;
 

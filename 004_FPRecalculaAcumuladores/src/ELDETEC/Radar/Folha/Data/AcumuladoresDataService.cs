@@ -1,13 +1,9 @@
 using System;
-using System.Collections.Generic;
-using ELDETEC.Enumerados;
 using ELDETEC.Radar;
 using ELDETEC.Radar.Data;
-using ELDETEC.Radar.Folha.Biz;
 using ELDETEC.Radar.Folha.Data.DataAccess;
 using ELDETEC.Radar.Folha.Objetos;
 using ELDETEC.Xml;
-using ELDETEC.Enumerados.Consignado;
 
 namespace ELDETEC.Radar.Folha.Data
 {
@@ -80,7 +76,7 @@ namespace ELDETEC.Radar.Folha.Data
 			}
 
 			return string.Format("{0}fopa{1}{2}.xml", 
-				RadarInstalacao.GetDiretorioDados(Modulo.FolhaPagamento, empresa.Empresa),
+				RadarInstalacao.GetDiretorioDados(Modulo.FP, empresa.Empresa),
 				mes, ano);
 		}
 		
@@ -184,7 +180,7 @@ namespace ELDETEC.Radar.Folha.Data
 					continue;
 				}
 
-				FuncionarioFolhaInformacaoAdicional informacaoAdicional = funcionario.GetInformacaoAdicional(Modulo.FolhaPagamento)
+				FuncionarioFolhaInformacaoAdicional informacaoAdicional = funcionario.GetInformacaoAdicional(Modulo.FP)
 					as FuncionarioFolhaInformacaoAdicional;
 				if (informacaoAdicional == null)
 				{
@@ -250,7 +246,7 @@ namespace ELDETEC.Radar.Folha.Data
 					{
 						throw new InvalidOperationException(String.Format(
 							"Acumulador '{0}' não definido para o evento. IdEvento={1}, IdTabelaEventos={2}.",
-							ELDETEC.EnumHelper.GetDescricao(TipoAcumuladorSelecionado), evento.Id, evento.IdTabelaEventos));
+							WK.EnumHelper.GetDescricao(TipoAcumuladorSelecionado), evento.Id, evento.IdTabelaEventos));
 					}
 				}
 			}

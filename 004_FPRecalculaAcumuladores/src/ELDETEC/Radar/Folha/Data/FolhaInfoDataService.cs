@@ -1,17 +1,10 @@
 using System;
 using System.Collections;
-using ELDETEC.DataAccess;
-using ELDETEC.Enumerados;
-using ELDETEC.MdtRadar;
-using ELDETEC.Objetos;
 using ELDETEC.Radar;
 using ELDETEC.Radar.Data;
-using ELDETEC.Radar.Folha.Data.DataAccess;
 using ELDETEC.Radar.Folha.Objetos;
 using ELDETEC.Radar.Folha.Biz;
 using ELDETEC.Radar.Folha.Biz.Ocorrencias;
-using ELDETEC.Radar.Objetos;
-using ELDETEC.Xml;
 
 namespace ELDETEC.Radar.Folha.Data
 {

@@ -1,0 +1,39 @@
+using ELDETEC.Radar.Data;
+
+namespace ELDETEC.Radar.Biz
+{
+	/// <summary>
+	/// Regras de negócio de um cadastro da empresa.
+	/// </summary>
+	public class CadastroBiz<T> where T : class
+	{
+		private AbreEmpresaResult empresa;
+		private CadastroDataService<T> dataService;
+
+		public CadastroBiz(AbreEmpresaResult empresa, CadastroDataService<T> dataService)
+		{
+			this.empresa = empresa;
+			this.dataService = dataService;
+		}
+
+		public AbreEmpresaResult Empresa
+		{
+			get { return empresa; }
+		}
+
+		protected CadastroDataService<T> DataService
+		{
+			get { return dataService; }
+		}
+
+		public T[] Busca()
+		{
+			return dataService.Busca(empresa);
+		}
+
+		public void Grava(ref T objeto)
+		{
+			dataService.Grava(empresa, objeto);
+		}
+	}
+}

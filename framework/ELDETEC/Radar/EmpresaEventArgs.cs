@@ -1,0 +1,8 @@
+using System;
+
+namespace ELDETEC.Radar
+{
+	public class EmpresaEventArgs : EventArgs
+	{
+	}
+}

@@ -1,0 +1,58 @@
+using System;
+
+namespace ELDETEC.Radar.Folha.Objetos
+{
+	/// <summary>
+	/// Mês e ano de referência da folha.
+	/// </summary>
+	[Serializable]
+	public class Competencia : IComparable
+	{
+		private int mes;
+		private int ano;
+
+		public Competencia()
+		{
+		}
+
+		public Competencia(int mes, int ano)
+		{
+			this.mes = mes;
+			this.ano = ano;
+		}
+
+		public int Mes
+		{
+			get { return mes; }
+			set { mes = value; }
+		}
+
+		public int Ano
+		{
+			get { return ano; }
+			set { ano = value; }
+		}
+
+		public int CompareTo(object obj)
+		{
+			Competencia outra = (Competencia)obj;
+			return (ano * 12 + mes).CompareTo(outra.ano * 12 + outra.mes);
+		}
+
+		public override bool Equals(object obj)
+		{
+			Competencia outra = obj as Competencia;
+			return outra != null && CompareTo(outra) == 0;
+		}
+
+		public override int GetHashCode()
+		{
+			return ano * 12 + mes;
+		}
+
+		public override string ToString()
+		{
+			return mes.ToString("D2") + "/" + ano.ToString("D4");
+		}
+	}
+}

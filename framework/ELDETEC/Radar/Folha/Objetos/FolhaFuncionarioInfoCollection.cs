@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace ELDETEC.Radar.Folha.Objetos
+{
+	public class FolhaFuncionarioInfoCollection : List<FolhaFuncionarioInfo>
+	{
+	}
+}

@@ -1,0 +1,33 @@
+using System.Windows.Forms;
+using ELDETEC.Radar.Folha.Objetos;
+
+namespace ELDETEC.Radar.Folha.Windows
+{
+	/// <summary>
+	/// Caixa de uma competência no formato MM/aaaa.
+	/// </summary>
+	public class CompetenciaTextBox : TextBox
+	{
+		public CompetenciaTextBox()
+		{
+			MaxLength = 7;
+		}
+
+		/// <summary>
+		/// Competência digitada; null quando o texto não está no formato MM/aaaa.
+		/// </summary>
+		public Competencia Competencia
+		{
+			get
+			{
+				string[] partes = Text.Split('/');
+				int mes, ano;
+				if (partes.Length != 2 || !int.TryParse(partes[0], out mes) || !int.TryParse(partes[1], out ano))
+				{
+					return null;
+				}
+				return new Competencia(mes, ano);
+			}
+		}
+	}
+}

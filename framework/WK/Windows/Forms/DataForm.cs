@@ -1,0 +1,9 @@
+namespace WK.Windows.Forms
+{
+	/// <summary>
+	/// Janela de edição de dados.
+	/// </summary>
+	public class DataForm : BaseForm
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using System.ComponentModel;
+
+namespace WK.Windows.Forms.Validators
+{
+	/// <summary>
+	/// Validação dos controles de uma janela.
+	/// </summary>
+	public class FormValidator : Component
+	{
+	}
+}
