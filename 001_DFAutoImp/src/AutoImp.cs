@@ -50,13 +50,13 @@ namespace DFAutoImp
             foreach (String strDir in subDirs)
             {
                 String caminhoSubDir = strDir + "\\";
-                String empresa = strDir.Substring(strDir.LastIndexOf("\\") + 1);
+                String empresa = Path.GetFileName(strDir);
                 String[] arquivos = Directory.GetFiles(caminhoSubDir);                
                 List<string> arquivosList = new List<string>(arquivos.Length);
 
                 foreach (String rFullArquivoNome in arquivos) //Carrega Lista com Arquivos
                 {
-                    String rArquivoNome = rFullArquivoNome.Substring(rFullArquivoNome.LastIndexOf("\\") + 1);
+                    String rArquivoNome = Path.GetFileName(rFullArquivoNome);
                     arquivosList.Add(rArquivoNome);
                 }
 

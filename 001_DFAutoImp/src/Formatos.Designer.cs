@@ -77,9 +77,36 @@ namespace DFAutoImp {
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
+        internal static string DependenteImp {
+            get {
+                return ResourceManager.GetString("DependenteImp", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
         internal static string EmpregadoImp {
             get {
                 return ResourceManager.GetString("EmpregadoImp", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string EscalaImp {
+            get {
+                return ResourceManager.GetString("EscalaImp", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        internal static string HorarioImp {
+            get {
+                return ResourceManager.GetString("HorarioImp", resourceCulture);
             }
         }
     }

@@ -1,0 +1,9 @@
+namespace ELDETEC.Radar
+{
+	public class Escala
+	{
+		public int Id { get; set; }
+		public int Codigo { get; set; }
+		public string Descricao { get; set; }
+	}
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using ELDETEC.Radar.Biz;
+
+namespace ELDETEC.Radar.Importacao
+{
+	/// <summary>
+	/// Objeto e Biz de cada importação, e os campos que os seus leiautes podem usar.
+	/// </summary>
+	public static class RadarImportacaoReflection
+	{
+		private static readonly Dictionary<string, Type[]> importacoes = new Dictionary<string, Type[]>();
+
+		static RadarImportacaoReflection()
+		{
+			importacoes.Add("EmpregadoImp", new Type[] { typeof(Funcionario), typeof(FuncionarioBiz) });
+			importacoes.Add("DepartamentoImp", new Type[] { typeof(Departamento), typeof(DepartamentoBiz) });
+			importacoes.Add("HorarioImp", new Type[] { typeof(Horario), typeof(HorarioBiz) });
+			importacoes.Add("EscalaImp", new Type[] { typeof(Escala), typeof(EscalaBiz) });
+		}
+
+		/// <summary>
+		/// As propriedades graváveis do objeto da importação que guardam um valor simples.
+		/// </summary>
+		public static CampoDisponivelReflection[] BuscaCamposDisponiveis(Modulo modulo, string main)
+		{
+			List<CampoDisponivelReflection> campos = new List<CampoDisponivelReflection>();
+			Type[] tipos;
+			if (importacoes.TryGetValue(main, out tipos))
+			{
+				foreach (PropertyInfo propriedade in tipos[0].GetProperties())
+				{
+					Type tipo = propriedade.PropertyType;
+					if (propriedade.CanWrite && (tipo.IsPrimitive || tipo.IsEnum || tipo == typeof(string) || tipo == typeof(decimal) || tipo == typeof(DateTime)))
+					{
+						campos.Add(new CampoDisponivelReflection(propriedade));
+					}
+				}
+			}
+			return campos.ToArray();
+		}
+
+		public static string TipoObjetoCamposDisponiveis(Modulo modulo, string main)
+		{
+			return NomeTipo(main, 0);
+		}
+
+		public static string TipoBizCamposDisponiveis(Modulo modulo, string main)
+		{
+			return NomeTipo(main, 1);
+		}
+
+		private static string NomeTipo(string main, int indice)
+		{
+			Type[] tipos;
+			if (!importacoes.TryGetValue(main, out tipos) || tipos[indice] == null)
+			{
+				return null;
+			}
+			return tipos[indice].FullName + ", " + tipos[indice].Assembly.GetName().Name;
+		}
+	}
+}
