@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using ELDETEC.Radar.Data;
 
 namespace ELDETEC.Radar.Biz
@@ -29,6 +31,15 @@ namespace ELDETEC.Radar.Biz
 		public T[] Busca()
 		{
 			return dataService.Busca(empresa);
+		}
+
+		/// <summary>
+		/// Objeto do código; null quando não existe.
+		/// </summary>
+		public T LeCodigo(int codigo)
+		{
+			PropertyInfo propriedadeCodigo = typeof(T).GetProperty("Codigo");
+			return Array.Find(Busca(), delegate(T objeto) { return Convert.ToInt32(propriedadeCodigo.GetValue(objeto, null)) == codigo; });
 		}
 
 		public void Grava(ref T objeto)

@@ -20,6 +20,11 @@ namespace ELDETEC.Radar.Importacao
 		private Logger logger;
 
 		public ImportacaoReflection(CampoDisponivelReflection[] campos, string tipoObjeto, string tipoBiz, string modulo)
+			: this(campos, tipoObjeto, tipoBiz)
+		{
+		}
+
+		public ImportacaoReflection(CampoDisponivelReflection[] campos, string tipoObjeto, string tipoBiz)
 		{
 			this.campos = campos;
 			this.tipoObjeto = tipoObjeto;

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using ELDETEC.Radar.Biz;
+using ELDETEC.Radar.Folha.Biz;
+using ELDETEC.Radar.Folha.Objetos;
 
 namespace ELDETEC.Radar.Importacao
 {
@@ -18,6 +20,7 @@ namespace ELDETEC.Radar.Importacao
 			importacoes.Add("DepartamentoImp", new Type[] { typeof(Departamento), typeof(DepartamentoBiz) });
 			importacoes.Add("HorarioImp", new Type[] { typeof(Horario), typeof(HorarioBiz) });
 			importacoes.Add("EscalaImp", new Type[] { typeof(Escala), typeof(EscalaBiz) });
+			importacoes.Add("DependenteImp", new Type[] { typeof(Dependente), typeof(DependenteBiz) });
 		}
 
 		/// <summary>
@@ -54,7 +57,7 @@ namespace ELDETEC.Radar.Importacao
 		private static string NomeTipo(string main, int indice)
 		{
 			Type[] tipos;
-			if (!importacoes.TryGetValue(main, out tipos) || tipos[indice] == null)
+			if (!importacoes.TryGetValue(main, out tipos))
 			{
 				return null;
 			}

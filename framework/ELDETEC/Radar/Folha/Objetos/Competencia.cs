@@ -33,6 +33,20 @@ namespace ELDETEC.Radar.Folha.Objetos
 			set { ano = value; }
 		}
 
+		/// <summary>
+		/// Competência do texto MM/aaaa; null quando o texto não está nesse formato.
+		/// </summary>
+		public static Competencia Parse(string texto)
+		{
+			string[] partes = texto.Split('/');
+			int mes, ano;
+			if (partes.Length != 2 || !int.TryParse(partes[0], out mes) || !int.TryParse(partes[1], out ano))
+			{
+				return null;
+			}
+			return new Competencia(mes, ano);
+		}
+
 		public int CompareTo(object obj)
 		{
 			Competencia outra = (Competencia)obj;

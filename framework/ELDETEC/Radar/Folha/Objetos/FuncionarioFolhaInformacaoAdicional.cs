@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace ELDETEC.Radar.Folha.Objetos
 {
 	/// <summary>
@@ -10,6 +12,17 @@ namespace ELDETEC.Radar.Folha.Objetos
 			Modulo = Modulo.FP;
 		}
 
+		private List<ushort> idsAdicionais = new List<ushort>();
+
 		public int CodigoCategoria { get; set; }
+
+		/// <summary>
+		/// Adicionais que o funcionário recebe.
+		/// </summary>
+		public List<ushort> IdsAdicionais
+		{
+			get { return idsAdicionais; }
+			set { idsAdicionais = value; }
+		}
 	}
 }

@@ -18,16 +18,7 @@ namespace ELDETEC.Radar.Folha.Windows
 		/// </summary>
 		public Competencia Competencia
 		{
-			get
-			{
-				string[] partes = Text.Split('/');
-				int mes, ano;
-				if (partes.Length != 2 || !int.TryParse(partes[0], out mes) || !int.TryParse(partes[1], out ano))
-				{
-					return null;
-				}
-				return new Competencia(mes, ano);
-			}
+			get { return Competencia.Parse(Text); }
 		}
 	}
 }
