@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Globalization;
 using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
 using ELDETEC.Radar.Folha.Biz;
 using ELDETEC.Radar.Folha.Data;
 using ELDETEC.Radar.Folha.Objetos;
@@ -31,11 +30,7 @@ namespace FPCompVal
 			{
 				throw new WKBizException("Competência '" + registro["Competencia"] + "' inválida.");
 			}
-			Funcionario funcionario = new FuncionarioBiz(RadarInstance.EmpresaAtual).LeCodigo(int.Parse(registro["CodigoFuncionario"]));
-			if (funcionario == null)
-			{
-				throw new WKBizException("Funcionário '" + registro["CodigoFuncionario"] + "' não cadastrado.");
-			}
+			Funcionario funcionario = LeFuncionario(registro["CodigoFuncionario"]);
 			Evento evento = new EventoBiz(RadarInstance.EmpresaAtual).LeCodigo(int.Parse(registro["CodigoEvento"]));
 			if (evento == null)
 			{

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using ELDETEC.Radar.Biz;
 using WK;
 using WK.Importacao;
 
@@ -115,6 +116,19 @@ namespace ELDETEC.Radar.Importacao
 				}
 				campo.AtribuiValor(objeto, valor.Value);
 			}
+		}
+
+		/// <summary>
+		/// Funcionário do código; um código sem funcionário é um erro.
+		/// </summary>
+		protected static Funcionario LeFuncionario(string codigo)
+		{
+			Funcionario funcionario = new FuncionarioBiz(RadarInstance.EmpresaAtual).LeCodigo(int.Parse(codigo));
+			if (funcionario == null)
+			{
+				throw new WKBizException("Funcionário '" + codigo + "' não cadastrado.");
+			}
+			return funcionario;
 		}
 
 		/// <summary>

@@ -21,12 +21,7 @@ namespace WK.Radar.Folha.Windows
 
 		protected override void ImportaRegistro(Dictionary<string, string> registro)
 		{
-			FuncionarioBiz funcionarioBiz = new FuncionarioBiz(RadarInstance.EmpresaAtual);
-			Funcionario funcionario = funcionarioBiz.LeCodigo(int.Parse(registro["Codigo"]));
-			if (funcionario == null)
-			{
-				throw new WKBizException("Funcionário '" + registro["Codigo"] + "' não cadastrado.");
-			}
+			Funcionario funcionario = LeFuncionario(registro["Codigo"]);
 			Adicional adicional = new AdicionalBiz(RadarInstance.EmpresaAtual).LeCodigo(int.Parse(registro["Adicional"]));
 			if (adicional == null)
 			{
@@ -43,7 +38,7 @@ namespace WK.Radar.Folha.Windows
 			{
 				informacao.IdsAdicionais.Add(adicional.Id);
 			}
-			funcionarioBiz.Grava(ref funcionario);
+			new FuncionarioBiz(RadarInstance.EmpresaAtual).Grava(ref funcionario);
 		}
 	}
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
 using ELDETEC.Radar.Folha.Objetos;
 using ELDETEC.Radar.Importacao;
 
@@ -19,12 +18,7 @@ namespace WK.Radar.Folha.Windows
 
 		protected override void ImportaRegistro(Dictionary<string, string> registro)
 		{
-			string codigo = registro["CodigoFuncionario"];
-			Funcionario funcionario = new FuncionarioBiz(RadarInstance.EmpresaAtual).LeCodigo(int.Parse(codigo));
-			if (funcionario == null)
-			{
-				throw new WKBizException("Funcionário '" + codigo + "' não cadastrado.");
-			}
+			Funcionario funcionario = LeFuncionario(registro["CodigoFuncionario"]);
 			registro.Remove("CodigoFuncionario");
 
 			Dependente dependente = new Dependente();
