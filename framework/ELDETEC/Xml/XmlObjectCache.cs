@@ -21,11 +21,6 @@ namespace ELDETEC.Xml
 			this.arquivo = arquivo;
 		}
 
-		public string Arquivo
-		{
-			get { return arquivo; }
-		}
-
 		/// <summary>
 		/// Objeto da chave; null quando não existe.
 		/// </summary>
@@ -74,17 +69,6 @@ namespace ELDETEC.Xml
 			}
 			item.InnerXml = xml.ToString();
 			Grava(documento);
-		}
-
-		public void Remove(XmlKeyAttributeValues chave)
-		{
-			XmlDocument documento = Carrega();
-			XmlElement item = Localiza(documento, chave);
-			if (item != null)
-			{
-				documento.DocumentElement.RemoveChild(item);
-				Grava(documento);
-			}
 		}
 
 		private XmlDocument Carrega()

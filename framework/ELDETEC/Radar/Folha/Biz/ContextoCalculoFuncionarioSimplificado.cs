@@ -8,7 +8,6 @@ namespace ELDETEC.Radar.Folha.Biz
 	public class ContextoCalculoFuncionarioSimplificado
 	{
 		private Funcionario funcionario;
-		private ParametrosComposicaoValores parametros;
 		private EventoBiz eventoBiz;
 		private RegraBiz regraBiz;
 		private OcorrenciaCollection ocorrencias = new OcorrenciaCollection();
@@ -16,7 +15,6 @@ namespace ELDETEC.Radar.Folha.Biz
 		public ContextoCalculoFuncionarioSimplificado(Funcionario funcionario, ParametrosComposicaoValores parametros)
 		{
 			this.funcionario = funcionario;
-			this.parametros = parametros;
 			eventoBiz = new EventoBiz(parametros.Empresa);
 			regraBiz = new RegraBiz(parametros.Empresa);
 		}
@@ -24,11 +22,6 @@ namespace ELDETEC.Radar.Folha.Biz
 		public Funcionario Funcionario
 		{
 			get { return funcionario; }
-		}
-
-		public ParametrosComposicaoValores Parametros
-		{
-			get { return parametros; }
 		}
 
 		public EventoBiz EventoBiz

@@ -5,7 +5,6 @@ namespace ELDETEC.Radar.Folha.Objetos
 	/// <summary>
 	/// Mês e ano de referência da folha.
 	/// </summary>
-	[Serializable]
 	public class Competencia : IComparable
 	{
 		private int mes;
@@ -62,11 +61,6 @@ namespace ELDETEC.Radar.Folha.Objetos
 		public override int GetHashCode()
 		{
 			return ano * 12 + mes;
-		}
-
-		public override string ToString()
-		{
-			return mes.ToString("D2") + "/" + ano.ToString("D4");
 		}
 	}
 }

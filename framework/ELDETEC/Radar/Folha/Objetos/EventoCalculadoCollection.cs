@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace ELDETEC.Radar.Folha.Objetos
 {
 	/// <summary>
@@ -7,8 +5,6 @@ namespace ELDETEC.Radar.Folha.Objetos
 	/// </summary>
 	public class EventoCalculadoCollection
 	{
-		private List<EventoCalculado> eventosCalculados = new List<EventoCalculado>();
-
 		public decimal TotalProventos { get; private set; }
 		public decimal TotalDescontos { get; private set; }
 		public decimal TotalVantagens { get; private set; }
@@ -16,7 +12,6 @@ namespace ELDETEC.Radar.Folha.Objetos
 
 		public void Add(EventoCalculado eventoCalculado, Evento evento)
 		{
-			eventosCalculados.Add(eventoCalculado);
 			switch (evento.Tipo)
 			{
 				case TipoEvento.Provento:
