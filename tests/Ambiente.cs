@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using ELDETEC.Radar;
+using ELDETEC.Radar.Windows;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -30,10 +31,11 @@ namespace Tests
 		private static List<EventHandler> pendentes = new List<EventHandler>();
 
 		/// <summary>
-		/// Desfaz as ações de QuandoAbrir ainda não executadas.
+		/// Desfaz as ações de QuandoAbrir ainda não executadas e os argumentos dados ao programa.
 		/// </summary>
 		public static void Limpa()
 		{
+			RadarWinApp.Argumentos = null;
 			foreach (EventHandler pendente in pendentes)
 			{
 				Application.Idle -= pendente;
@@ -68,6 +70,15 @@ namespace Tests
 		public static void Clica(Control controle)
 		{
 			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controle, new object[] { EventArgs.Empty });
+		}
+
+		/// <summary>
+		/// Escreve o texto no controle e sai dele, como quem digita e passa ao próximo campo.
+		/// </summary>
+		public static void Digita(Control controle, string texto)
+		{
+			controle.Text = texto;
+			controle.GetType().GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controle, new object[] { EventArgs.Empty });
 		}
 
 		/// <summary>

@@ -26,7 +26,8 @@ namespace Tests
 			string titulo = null;
 			Ambiente.QuandoAbrir(delegate(Form f) { return f is MainForm; }, delegate(Form f) { titulo = f.Text; f.Close(); });
 
-			NovaApp().Run(typeof(MainForm), new string[] { "FPRecalculaAcumuladores.exe", "/eDEMO" });
+			RadarWinApp.Argumentos = new string[] { "FPRecalculaAcumuladores.exe", "/eDEMO" };
+			NovaApp().Run(typeof(MainForm));
 
 			Assert.Equal("Recalcula Acumuladores - DEMO", titulo);
 			Assert.Equal("DEMO", RadarInstance.EmpresaAtual.Empresa);
@@ -36,6 +37,7 @@ namespace Tests
 		public void SemParametroAbreAEmpresaEscolhidaNoDialogo()
 		{
 			Ambiente.NovaInstalacao("DEMO", "OUTRA");
+			RadarWinApp.Argumentos = new string[] { "FPRecalculaAcumuladores.exe" };
 			object[] listadas = null;
 			Ambiente.QuandoAbrir(delegate(Form f) { return f is AbreEmpresaForm; }, delegate(Form f)
 			{
@@ -62,7 +64,8 @@ namespace Tests
 			System.Func<string> mensagem = Ambiente.FechaMensagem();
 			System.Func<bool> abriuJanela = Ambiente.QuandoAbrir(delegate(Form f) { return f is MainForm; }, delegate(Form f) { f.Close(); });
 
-			NovaApp().Run(typeof(MainForm), new string[] { "FPRecalculaAcumuladores.exe", "/eNAOEXISTE" });
+			RadarWinApp.Argumentos = new string[] { "FPRecalculaAcumuladores.exe", "/eNAOEXISTE" };
+			NovaApp().Run(typeof(MainForm));
 
 			Assert.Equal("Empresa 'NAOEXISTE' não encontrada.", mensagem());
 			Assert.False(abriuJanela());

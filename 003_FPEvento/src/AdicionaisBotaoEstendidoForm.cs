@@ -7,9 +7,10 @@ using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Grid;
 
 using ELDETEC;
+using WK;
 using ELDETEC.Radar;
 using ELDETEC.Radar.Windows;
-using ELDETEC.Windows.Forms;
+using WK.Windows.Forms;
 using ELDETEC.Radar.Folha.Windows;
 using ELDETEC.Radar.Folha.Objetos;
 
@@ -99,16 +100,16 @@ namespace FPEvento
 
 			switch(e.Acao)
 			{
-				case TipoAcaoItensEditor.AntesAlterarSelecao:
+				case TipoAcaoItensEditor.MostraEditor:
 					adicionalTextBox.IdAdicional = adicional.IdAdicional;
 					if (e.ControleOrigem is Button)
 						adicionalTextBox.Focus();
 					break;
-				case TipoAcaoItensEditor.AntesDeSalvar:
+				case TipoAcaoItensEditor.RecuperaEditor:
 					adicional.IdAdicional = adicionalTextBox.IdAdicional;
 					break;
-				case TipoAcaoItensEditor.AntesIncluir:
-				case TipoAcaoItensEditor.AntesAlterar:
+				case TipoAcaoItensEditor.IncluiItem:
+				case TipoAcaoItensEditor.AlteraItem:
 					if (adicionalTextBox.IdAdicional == 0)
 					{
 						MessageBox("O adicional não foi informado");
@@ -167,7 +168,7 @@ namespace FPEvento
 						}
 					}
 					break;
-				case TipoAcaoItensEditor.AntesExcluir:
+				case TipoAcaoItensEditor.RemoveItem:
 					if (adicionais != null)
 					{
 						// RemoveAt only runs on a non-empty list, and it expects ItemIndex to
@@ -226,7 +227,7 @@ namespace FPEvento
 
 		private void adicionaisButton_Click(object sender, System.EventArgs e)
 		{
-			RadarWinApp.ExecutaProgramaRadar(Modulo.Folha2004, "FPAdicional.exe");
+			RadarWinApp.ExecutaProgramaRadar(Modulo.FP, "FPAdicional.exe");
 			this.Close();
 		}
 
@@ -258,22 +259,22 @@ namespace FPEvento
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AdicionaisBotaoEstendidoForm));
 			this.adicionaisGroupBox = new System.Windows.Forms.GroupBox();
-			this.descAdicionalLabel = new ELDETEC.Windows.Forms.WKToolTipLabel(this.components);
+			this.descAdicionalLabel = new WK.Windows.Forms.WKToolTipLabel(this.components);
 			this.adicionalTextBox = new ELDETEC.Radar.Folha.Windows.AdicionalTextBox();
 			this.label1 = new System.Windows.Forms.Label();
-			this.adicionaisGrid = new ELDETEC.Windows.Forms.WKGrid();
-			this.codigoGridColumn = new ELDETEC.Windows.Forms.WKGridColumn();
-			this.descricaoGridColumn = new ELDETEC.Windows.Forms.WKGridColumn();
-			this.adicionalGridColumn = new ELDETEC.Windows.Forms.WKGridColumn();
-			this.valorGridColumn = new ELDETEC.Windows.Forms.WKGridColumn();
-			this.tipoValorGridColumn = new ELDETEC.Windows.Forms.WKGridColumn();
+			this.adicionaisGrid = new WK.Windows.Forms.WKGrid();
+			this.codigoGridColumn = new WK.Windows.Forms.WKGridColumn();
+			this.descricaoGridColumn = new WK.Windows.Forms.WKGridColumn();
+			this.adicionalGridColumn = new WK.Windows.Forms.WKGridColumn();
+			this.valorGridColumn = new WK.Windows.Forms.WKGridColumn();
+			this.tipoValorGridColumn = new WK.Windows.Forms.WKGridColumn();
 			this.removerButton = new System.Windows.Forms.Button();
 			this.alterarButton = new System.Windows.Forms.Button();
 			this.adicionarButton = new System.Windows.Forms.Button();
 			this.okButton = new System.Windows.Forms.Button();
 			this.cancelarButton = new System.Windows.Forms.Button();
 			this.adicionaisButton = new System.Windows.Forms.Button();
-			this.adicionaisItensEditor = new ELDETEC.Windows.Forms.ItensEditor();
+			this.adicionaisItensEditor = new WK.Windows.Forms.ItensEditor();
 			this.adicionaisGroupBox.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.adicionaisGrid)).BeginInit();
 			this.SuspendLayout();
@@ -331,7 +332,7 @@ namespace FPEvento
 			this.adicionaisGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.adicionaisGrid.Columns.AddRange(new ELDETEC.Windows.Forms.WKGridColumn[] {
+			this.adicionaisGrid.Columns.AddRange(new WK.Windows.Forms.WKGridColumn[] {
 																						 this.codigoGridColumn,
 																						 this.descricaoGridColumn,
 																						 this.adicionalGridColumn,
@@ -342,7 +343,7 @@ namespace FPEvento
 			this.adicionaisGrid.Size = new System.Drawing.Size(406, 135);
 			this.adicionaisGrid.TabIndex = 4;
 			this.adicionaisGrid.TabStop = false;
-			this.adicionaisGrid.LoadCellStyle += new ELDETEC.Windows.Forms.LoadCellStyleEventHandler(this.adicionaisGrid_LoadCellStyle);
+			this.adicionaisGrid.LoadCellStyle += new WK.Windows.Forms.LoadCellStyleEventHandler(this.adicionaisGrid_LoadCellStyle);
 			// 
 			// codigoGridColumn
 			// 
@@ -446,7 +447,7 @@ namespace FPEvento
 			this.adicionaisItensEditor.Grid = this.adicionaisGrid;
 			this.adicionaisItensEditor.RemoverButton = this.removerButton;
 			this.adicionaisItensEditor.TipoDadoEdicao = null;
-			this.adicionaisItensEditor.Acao += new ELDETEC.Windows.Forms.ItensEditorEventHandler(this.adicionaisItensEditor_Acao);
+			this.adicionaisItensEditor.Acao += new WK.Windows.Forms.ItensEditorEventHandler(this.adicionaisItensEditor_Acao);
 			// 
 			// AdicionaisBotaoEstendidoForm
 			// 

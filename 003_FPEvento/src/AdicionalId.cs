@@ -2,7 +2,6 @@ using WK;
 using ELDETEC.Radar;
 using WK.Windows.Forms;
 using WK.Windows;
-using WK.Helpers;
 using ELDETEC.Radar.Windows;
 using ELDETEC.Radar.Biz;
 using ELDETEC.Radar.Folha.Biz;

@@ -10,7 +10,7 @@ namespace FPEvento
         [STAThread]
         public static int Main()
         {
-            string[] args = Environment.GetCommandLineArgs();
+            string[] args = RadarWinApp.Argumentos;
             foreach (string s in args)
             {
                 // Substring(0, 2) throws on any argument shorter than two characters.
@@ -39,7 +39,7 @@ namespace FPEvento
 			RadarWinApp winApp = new RadarWinApp();
 			winApp.Titulo = "Cadastro de Eventos";
 			winApp.Nome = "Eventos";
-			RadarInstance.Modulo = ELDETEC.Radar.Modulo.FPEvento;
+			RadarInstance.Modulo = ELDETEC.Radar.Modulo.FP;
 			winApp.Run(typeof(MainForm));
 			return 0;
 		}

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using WK;
 using ELDETEC.Radar;
 using WK.Windows.Forms;
-using WK.Windows.Forms.DataGrid;
-using WK.Helpers;
 using ELDETEC.Radar.Biz;
 using ELDETEC.Radar.Windows;
 using Syncfusion.Windows.Forms.Grid;

@@ -3,8 +3,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using WK.Extensions; 
-using WK.Core;
 using WK.Windows;
 using WK.Windows.Forms;
 using WK.Windows.Forms.Validators;
@@ -16,7 +14,6 @@ using ELDETEC.Radar.Folha.Biz;
 using ELDETEC.Radar.Folha.Configurations;
 using ELDETEC.Radar.Folha.Objetos;
 using ELDETEC.Radar.Folha.Windows;
-using ELDETEC.Radar.Folha.Windows.Helpers;
 
 namespace FPEvento
 {
@@ -357,6 +354,230 @@ namespace FPEvento
         
             return listaAdics;
         }
+
+		private void MainForm_Load(object sender, EventArgs e)
+		{
+			// A empresa é aberta antes de a janela existir, então as tabelas são lidas aqui.
+			this.treeView.Carrega();
+		}
+
+		private void OnInicializouEmpresa(object sender, EmpresaEventArgs e)
+		{
+			if (this.IsDisposed)
+				return;
+			this.treeView.Carrega();
+			// Sem tabela escolhida, nada recarregou a lista.
+			if (this.treeView.TabelaEventoSelecionada == null)
+			{
+				this.wkGrid.Reload();
+				Editor.OnInclusao();
+			}
+		}
+
+		private void treeView_AfterSelect(object sender, TreeViewEventArgs e)
+		{
+			TabelaEvento tabela = this.treeView.TabelaEventoSelecionada;
+			Editor.OnTabEventoSelecionada(tabela);
+			this.baseCalculoEventoUserControl.IdTabelaEventos = tabela.Id;
+			this.wkGrid.Reload();
+			Editor.OnInclusao();
+		}
+
+		private void cadastrarNovaTabelaMenuItem_Click(object sender, EventArgs e)
+		{
+			this.treeView.CadastraTabela();
+		}
+
+		private void OnMostraRegistros(object sender, RegistroEventArgs e)
+		{
+			mostrandoRegistro = true;
+			try
+			{
+				Evento evento = (Evento)e.Registros[0].Editado;
+				this.formDataBinder.Mostra(evento);
+				// O novo código só existe para um evento já gravado.
+				bool alteracao = Editor.Modo != ModoEdicao.Inclusao;
+				this.novoCodigoTextBox.Enabled = alteracao;
+				this.novoCodigoRequiredFieldValidator.Enabled = alteracao;
+				this.novoCodigoNumericValidator.Enabled = alteracao;
+				this.adicionalTextBox.ObjetosSelecionados = evento.IdsAdicionais.Length > 0 ? GetListaAdicionais(evento.IdsAdicionais) : null;
+			}
+			finally
+			{
+				mostrandoRegistro = false;
+			}
+		}
+
+		private void OnRecuperaRegistros(object sender, RegistroEventArgs e)
+		{
+			Evento evento = (Evento)e.Registros[0].Editado;
+			this.formDataBinder.Recupera(evento);
+			// Código e Novo Código são ligados a Codigo e Código é lido por último; na alteração o
+			// código gravado é o novo.
+			if (Editor.Modo != ModoEdicao.Inclusao)
+				evento.Codigo = ushort.Parse(this.novoCodigoTextBox.Text);
+			evento.IdTabelaEventos = this.treeView.TabelaEventoSelecionada.Id;
+		}
+
+		private void OnRegistrosGravados(object sender, RegistroEventArgs e)
+		{
+			this.wkGrid.Reload();
+		}
+
+		private void okButton_Click(object sender, EventArgs e)
+		{
+			// Enter aceita a janela sem sair da caixa do código; os códigos são conferidos como na
+			// saída dela.
+			if (Editor.Modo == ModoEdicao.Inclusao)
+			{
+				codigoTextBox_Leave(sender, e);
+				if (Editor.Modo != ModoEdicao.Inclusao)
+					return;
+			}
+			else
+			{
+				novoCodigoTextBox_Leave(sender, e);
+			}
+			if (!this.formValidator.IsValid)
+				return;
+			Editor.Grava(null);
+			Editor.OnInclusao();
+			this.codigoTextBox.Focus();
+		}
+
+		private void OnSair(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		private void editarIncluirMenuItem_Click(object sender, EventArgs e)
+		{
+			this.tabControl.SelectedTab = this.principalTabPage;
+			this.codigoTextBox.Focus();
+		}
+
+		/// <summary>
+		/// O código de um evento da tabela mostra esse evento; um código que nenhum tem deixa a
+		/// janela na inclusão de um evento com ele.
+		/// </summary>
+		private void codigoTextBox_Leave(object sender, EventArgs e)
+		{
+			ushort codigo;
+			if (mostrandoRegistro || !ushort.TryParse(this.codigoTextBox.Text, out codigo))
+				return;
+			Evento mostrado = (Evento)Editor.Selecionados[0].Inicial;
+			if (Editor.Modo != ModoEdicao.Inclusao && mostrado.Codigo == codigo)
+				return;
+			foreach (Evento evento in (IList)Editor.DataSource)
+			{
+				if (evento.Codigo == codigo)
+				{
+					Editor.Mostra(evento);
+					return;
+				}
+			}
+			if (Editor.Modo != ModoEdicao.Inclusao)
+			{
+				Editor.OnInclusao();
+				this.codigoTextBox.Text = codigo.ToString();
+			}
+		}
+
+		private void codigoTextBox_Validating(object sender, CancelEventArgs e)
+		{
+			if (!this.codigoNumericValidator.IsValid)
+			{
+				MessageBox(this.codigoNumericValidator.ErrorMessage);
+				e.Cancel = true;
+			}
+		}
+
+		/// <summary>
+		/// O novo código não pode ser o de outro evento da tabela.
+		/// </summary>
+		private void novoCodigoTextBox_Leave(object sender, EventArgs e)
+		{
+			ushort novoCodigo;
+			Evento mostrado = (Evento)Editor.Selecionados[0].Inicial;
+			if (mostrandoRegistro || Editor.Modo == ModoEdicao.Inclusao || !ushort.TryParse(this.novoCodigoTextBox.Text, out novoCodigo) || novoCodigo == mostrado.Codigo)
+				return;
+			foreach (Evento evento in (IList)Editor.DataSource)
+			{
+				if (evento.Codigo == novoCodigo)
+				{
+					MessageBox(String.Format("O código {0} já é do evento {1}", novoCodigo, evento.Descricao));
+					this.novoCodigoTextBox.Text = mostrado.Codigo.ToString();
+					this.novoCodigoTextBox.Focus();
+					return;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Regra guarda "Espaço.Classe, Assembly": a coluna Regra mostra a classe e Grupo Regra o
+		/// assembly.
+		/// </summary>
+		private void wkGrid_LoadCellStyle(object sender, LoadCellStyleEventArgs e)
+		{
+			string regra = ((Evento)e.DataSource).Regra;
+			if (string.IsNullOrEmpty(regra))
+				return;
+			int virgula = regra.IndexOf(',');
+			string tipo = virgula < 0 ? regra : regra.Substring(0, virgula).Trim();
+			if (e.Column == this.regraGridColumn)
+				e.Style.Text = tipo.Substring(tipo.LastIndexOf('.') + 1);
+			else if (e.Column == this.grupoRegraGridColumn)
+				e.Style.Text = virgula < 0 ? String.Empty : regra.Substring(virgula + 1).Trim();
+		}
+
+		private void radarToolBar_ButtonClick(object sender, ToolBarButtonClickEventArgs e)
+		{
+			// Cada botão da barra executa o seu comando na própria RadarToolBar; esta janela não
+			// acrescenta outros.
+		}
+
+		private void enableManagerControlsCommand_CommandUpdate(object sender, CommandUpdateEventArgs e)
+		{
+			TabelaEvento tabela = this.treeView.TabelaEventoSelecionada;
+			e.Enabled = RadarInstance.EmpresaAtual != null && tabela != null && Editor.Modo != ModoEdicao.Consulta
+				&& !(RadarFolhaAppSettings.ImpedirEdicaoTabelaEventosPadrao && tabela.Id == 1);
+		}
+
+		private void exibirConfigurarListaMenuItem_Select(object sender, EventArgs e) { }
+		private void OnSincronizaTreeViewClick(object sender, EventArgs e) { }
+		private void sincronizarTabelaMenuItem_Click(object sender, EventArgs e) { }
+		private void OnHistoricosButtonClick(object sender, EventArgs e) { }
+		private void enableAcumuladoresGroupCommand_CommandUpdate(object sender, CommandUpdateEventArgs e) { }
+		private void enableButtonAcumuladoresGroupCommand_CommandUpdate(object sender, CommandUpdateEventArgs e) { }
+		private void validaDataEventoInativoCommand_CommandExecute(object sender, EventArgs e) { }
+		private void principalTabPage_Leave(object sender, EventArgs e) { }
+		private void reativarApartirCheckBox_CheckedChanged(object sender, EventArgs e) { }
+		private void eventoInativoCheckBox_CheckedChanged(object sender, EventArgs e) { }
+		private void regraTextBox_RegistroChanged(object sender, EventArgs e) { }
+		private void tipoEventoComboBox_SelectedIndexChanged(object sender, EventArgs e) { }
+		private void adicionalTextBox_RegistroChanged(object sender, EventArgs e) { }
+		private void novoAcumuladorButton_Click(object sender, EventArgs e) { }
+		private void acumuladoresWkGrid_RowSelectionChanged(object sender, RowSelectionChangedEventArgs e) { }
+		private void acumuladoresGrid_EnabledChanged(object sender, EventArgs e) { }
+		private void removerButton_Click(object sender, EventArgs e) { }
+		private void adicionarButton_Click(object sender, EventArgs e) { }
+		private void remAllButton_Click(object sender, EventArgs e) { }
+		private void remButton_Click(object sender, EventArgs e) { }
+		private void addAllVinButton_Click(object sender, EventArgs e) { }
+		private void addVinButton_Click(object sender, EventArgs e) { }
+		private void DesenhaItemsDoListBox(object sender, DrawItemEventArgs e) { }
+		private void remAllSitButton_Click(object sender, EventArgs e) { }
+		private void remSitButton_Click(object sender, EventArgs e) { }
+		private void addAllSitButton_Click(object sender, EventArgs e) { }
+		private void addSitButton_Click(object sender, EventArgs e) { }
+		private void remAllFolButton_Click(object sender, EventArgs e) { }
+		private void remFolButton_Click(object sender, EventArgs e) { }
+		private void addAllFolButton_Click(object sender, EventArgs e) { }
+		private void addFolButton_Click(object sender, EventArgs e) { }
+		private void remAllSalButton_Click(object sender, EventArgs e) { }
+		private void remSalButton_Click(object sender, EventArgs e) { }
+		private void addAllSalButton_Click(object sender, EventArgs e) { }
+		private void addSalButton_Click(object sender, EventArgs e) { }
 
 		/// <summary>
 		/// Clean up any resources being used.

@@ -5,8 +5,22 @@ namespace WK.Windows
 	/// </summary>
 	public class WinApp
 	{
+		private static WinApp current;
 		private string nome;
 		private string titulo;
+
+		public WinApp()
+		{
+			current = this;
+		}
+
+		/// <summary>
+		/// A aplicação em execução: a última criada.
+		/// </summary>
+		public static WinApp Current
+		{
+			get { return current; }
+		}
 
 		public string Nome
 		{

@@ -5,7 +5,7 @@ namespace WK.Windows.Forms
 {
 	/// <summary>
 	/// Caixa de escolha de um valor de enumerado: lista "(Nenhum)" e as descrições dos membros,
-	/// menos os nomes de Filtro.
+	/// menos os que Filtro nomeia, pelo nome ou pela descrição.
 	/// </summary>
 	public class BaseEnumComboBox : ComboBox
 	{
@@ -33,7 +33,7 @@ namespace WK.Windows.Forms
 		}
 
 		/// <summary>
-		/// Valor escolhido; null com "(Nenhum)".
+		/// Valor escolhido; null com "(Nenhum)", que também é escolhido para um valor fora da lista.
 		/// </summary>
 		public object ValorSelecionado
 		{
@@ -41,6 +41,18 @@ namespace WK.Windows.Forms
 			{
 				ItemEnum item = SelectedItem as ItemEnum;
 				return item != null ? item.Valor : null;
+			}
+			set
+			{
+				for (int i = 1; i < Items.Count; i++)
+				{
+					if (((ItemEnum)Items[i]).Valor.Equals(value))
+					{
+						SelectedIndex = i;
+						return;
+					}
+				}
+				SelectedIndex = Items.Count > 0 ? 0 : -1;
 			}
 		}
 
@@ -54,7 +66,7 @@ namespace WK.Windows.Forms
 			Items.Add("(Nenhum)");
 			foreach (object valor in Enum.GetValues(enumType))
 			{
-				if (Array.IndexOf(filtro, valor.ToString()) < 0)
+				if (Array.IndexOf(filtro, valor.ToString()) < 0 && Array.IndexOf(filtro, EnumHelper.GetDescricao((Enum)valor)) < 0)
 				{
 					Items.Add(new ItemEnum(valor));
 				}

@@ -10,5 +10,13 @@ namespace ELDETEC.Radar.Folha.Biz
 			: base(empresa, new CadastroDataService<Adicional>(Modulo.FP, "adicional.xml"))
 		{
 		}
+
+		/// <summary>
+		/// Adicional do Id; null quando não existe.
+		/// </summary>
+		public Adicional Le(ushort id)
+		{
+			return DataService.Le(Empresa, id);
+		}
 	}
 }

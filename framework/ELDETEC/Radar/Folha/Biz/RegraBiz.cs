@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
 
 namespace ELDETEC.Radar.Folha.Biz
 {
@@ -7,6 +10,7 @@ namespace ELDETEC.Radar.Folha.Biz
 	/// </summary>
 	public class RegraBiz
 	{
+		private const string AssemblyRegras = "ELDETEC.Radar.Folha.Regras";
 		private AbreEmpresaResult empresa;
 
 		public RegraBiz(AbreEmpresaResult empresa)
@@ -30,6 +34,31 @@ namespace ELDETEC.Radar.Folha.Biz
 				return null;
 			}
 			return (Regra)Activator.CreateInstance(tipo);
+		}
+
+		/// <summary>
+		/// Uma regra de cada tipo do assembly das regras; nenhuma quando ele não está instalado.
+		/// </summary>
+		public Regra[] Busca()
+		{
+			List<Regra> regras = new List<Regra>();
+			Assembly assembly;
+			try
+			{
+				assembly = Assembly.Load(AssemblyRegras);
+			}
+			catch (FileNotFoundException)
+			{
+				return regras.ToArray();
+			}
+			foreach (Type tipo in assembly.GetTypes())
+			{
+				if (typeof(Regra).IsAssignableFrom(tipo) && !tipo.IsAbstract)
+				{
+					regras.Add((Regra)Activator.CreateInstance(tipo));
+				}
+			}
+			return regras.ToArray();
 		}
 	}
 }

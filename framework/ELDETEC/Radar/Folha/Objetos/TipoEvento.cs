@@ -11,6 +11,8 @@ namespace ELDETEC.Radar.Folha.Objetos
 		[Description("Vantagem")]
 		Vantagem,
 		[Description("Outros")]
-		Outros
+		Outros,
+		[Description("Provisão")]
+		Provisao
 	}
 }

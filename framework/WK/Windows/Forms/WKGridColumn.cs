@@ -1,0 +1,41 @@
+using System.ComponentModel;
+using Syncfusion.Windows.Forms.Grid;
+
+namespace WK.Windows.Forms
+{
+	/// <summary>
+	/// Coluna de um WKGrid: mostra a propriedade MappingName dos objetos da lista; sem ela, o
+	/// texto que o tratador de LoadCellStyle dá à célula.
+	/// </summary>
+	public class WKGridColumn : Component
+	{
+		private string mappingName;
+		private string text;
+		private int defaultWidth = 100;
+		private GridHorizontalAlignment horizontalAlignment = GridHorizontalAlignment.Left;
+
+		public string MappingName
+		{
+			get { return mappingName; }
+			set { mappingName = value; }
+		}
+
+		public string Text
+		{
+			get { return text; }
+			set { text = value; }
+		}
+
+		public int DefaultWidth
+		{
+			get { return defaultWidth; }
+			set { defaultWidth = value; }
+		}
+
+		public GridHorizontalAlignment HorizontalAlignment
+		{
+			get { return horizontalAlignment; }
+			set { horizontalAlignment = value; }
+		}
+	}
+}

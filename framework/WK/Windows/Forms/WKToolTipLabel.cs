@@ -1,0 +1,26 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace WK.Windows.Forms
+{
+	/// <summary>
+	/// Rótulo que mostra o seu texto inteiro numa dica, para quando ele não cabe.
+	/// </summary>
+	public class WKToolTipLabel : Label
+	{
+		private ToolTip toolTip;
+
+		public WKToolTipLabel(IContainer container)
+		{
+			toolTip = new ToolTip(container);
+			AutoEllipsis = true;
+		}
+
+		protected override void OnTextChanged(EventArgs e)
+		{
+			base.OnTextChanged(e);
+			toolTip.SetToolTip(this, Text);
+		}
+	}
+}
