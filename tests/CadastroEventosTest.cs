@@ -14,9 +14,17 @@ namespace Tests
 	{
 		private const string RegraIRRF = "ELDETEC.Radar.Folha.Regras.RegraIRRF13SalarioDiferencas, ELDETEC.Radar.Folha.Regras";
 
-		private static MainForm AbreJanela()
+		internal static MainForm AbreJanela()
 		{
 			Ambiente.NovaInstalacao("DEMO");
+			return MostraJanela();
+		}
+
+		/// <summary>
+		/// A janela sobre a empresa DEMO da instalação atual, como o programa a abre.
+		/// </summary>
+		internal static MainForm MostraJanela()
+		{
 			RadarWinApp app = new RadarWinApp();
 			app.Titulo = "Cadastro de Eventos";
 			app.Nome = "Eventos";
@@ -26,7 +34,7 @@ namespace Tests
 			return form;
 		}
 
-		private static void CadastraTabela(MainForm form, string descricao)
+		internal static void CadastraTabela(MainForm form, string descricao)
 		{
 			Ambiente.QuandoAbrir(delegate(Form f) { return f is TabelaEventoForm; }, delegate(Form f)
 			{
@@ -37,7 +45,7 @@ namespace Tests
 			Ambiente.Campo<RadarCommandList>(form, "radarCommandList").Atualiza();
 		}
 
-		private static void PreencheEvento(MainForm form, string codigo, string descricao, string tipo)
+		internal static void PreencheEvento(MainForm form, string codigo, string descricao, string tipo)
 		{
 			Ambiente.Digita(Ambiente.Campo<WKTextBox>(form, "codigoTextBox"), codigo);
 			Ambiente.Campo<WKTextBox>(form, "descricaoTextBox").Text = descricao;
@@ -52,7 +60,7 @@ namespace Tests
 			}
 		}
 
-		private static Evento[] EventosGravados()
+		internal static Evento[] EventosGravados()
 		{
 			return new EventoBiz(RadarInstance.EmpresaAtual).Busca(1);
 		}

@@ -117,9 +117,9 @@ namespace FPEvento
 					}
 					else
 					{
-						// Contains compares with Equals, so duplicate detection depends on how
-						// AdicionalId compares.
-						bool existe = adicionais.Contains(adicional);
+						// The item being altered is not a duplicate of itself.
+						int indiceExistente = adicionais.IndexOf(adicional);
+						bool existe = indiceExistente >= 0 && indiceExistente != e.ItemIndex;
 								
 						if (existe)
 						{

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -7,6 +8,7 @@ using WK.Windows;
 using WK.Windows.Forms;
 using WK.Windows.Forms.Validators;
 using ELDETEC.Radar;
+using ELDETEC.Radar.Biz;
 using ELDETEC.Radar.Windows;
 
 using ELDETEC.Radar.Folha;
@@ -324,14 +326,13 @@ namespace FPEvento
                 evento.IdsAdicionais = AdicionaisBotaoEstendidoForm.IdsAdicionaisSelecionados;                        
             } 
 
-            // The dialog is shared and keeps its last selection, so the text box is refreshed from
-            // it even when the user cancels; after a cancel it shows what the dialog held, not
-            // necessarily the ids still stored on the pay item.
-            ushort[] idsAdicionaisSelecionados = AdicionaisBotaoEstendidoForm.IdsAdicionaisSelecionados;
+            // The text box shows the ids the pay item holds: the new ones after OK, the old ones
+            // after a cancel.
+            ushort[] idsAdicionaisSelecionados = evento.IdsAdicionais;
             // A null or empty selection clears the text box instead of building an empty list.
             if (idsAdicionaisSelecionados != null && idsAdicionaisSelecionados.Length > 0)
             {
-                this.adicionalTextBox.ObjetosSelecionados = GetListaAdicionais(AdicionaisBotaoEstendidoForm.IdsAdicionaisSelecionados);
+                this.adicionalTextBox.ObjetosSelecionados = GetListaAdicionais(idsAdicionaisSelecionados);
             }
             else
             {
@@ -401,6 +402,22 @@ namespace FPEvento
 				this.novoCodigoRequiredFieldValidator.Enabled = alteracao;
 				this.novoCodigoNumericValidator.Enabled = alteracao;
 				this.adicionalTextBox.ObjetosSelecionados = evento.IdsAdicionais.Length > 0 ? GetListaAdicionais(evento.IdsAdicionais) : null;
+				this.reativarApartirCheckBox.Checked = evento.ReativarAPartirDe != DateTime.MinValue;
+				this.reativarApartirTextBox.Data = evento.ReativarAPartirDe;
+				eventoInativoCheckBox_CheckedChanged(this, EventArgs.Empty);
+				reativarApartirCheckBox_CheckedChanged(this, EventArgs.Empty);
+				tipoEventoComboBox_SelectedIndexChanged(this, EventArgs.Empty);
+				this.acumuladoresGrid.DataSource = evento.Acumuladores;
+				novoAcumuladorButton_Click(this, EventArgs.Empty);
+				this.baseCalculoEventoUserControl.BasesCalculoEvento = evento.BasesCalculoEvento;
+				Distribui(this.vinDispoListBox, this.vinSelecListBox, this.vinCheckBox, Editor.VinculoBiz.Busca(),
+					delegate(object item) { return Array.IndexOf(evento.Vinculos, ((Vinculo)item).Codigo) >= 0; });
+				Distribui(this.sitDispoListBox, this.sitSelecListBox, this.sitCheckBox, new SituacaoBiz(RadarInstance.EmpresaAtual).Busca(),
+					delegate(object item) { return Array.IndexOf(evento.Situacoes, ((Situacao)item).Id) >= 0; });
+				Distribui(this.folDispoListBox, this.folSelecListBox, this.folCheckBox, ItensEnum(typeof(TipoFolha)),
+					delegate(object item) { return Array.IndexOf(evento.TiposFolha, ((ItemEnum)item).Valor) >= 0; });
+				Distribui(this.salDispoListBox, this.salSelecListBox, this.salCheckBox, ItensEnum(typeof(TipoSalario)),
+					delegate(object item) { return Array.IndexOf(evento.TiposSalario, ((ItemEnum)item).Valor) >= 0; });
 			}
 			finally
 			{
@@ -417,11 +434,19 @@ namespace FPEvento
 			if (Editor.Modo != ModoEdicao.Inclusao)
 				evento.Codigo = ushort.Parse(this.novoCodigoTextBox.Text);
 			evento.IdTabelaEventos = this.treeView.TabelaEventoSelecionada.Id;
+			evento.ReativarAPartirDe = this.reativarApartirCheckBox.Checked ? this.reativarApartirTextBox.Data : DateTime.MinValue;
+			evento.BasesCalculoEvento = this.baseCalculoEventoUserControl.BasesCalculoEvento;
+			evento.Vinculos = Array.ConvertAll(Itens(this.vinSelecListBox), delegate(object item) { return ((Vinculo)item).Codigo; });
+			evento.Situacoes = Array.ConvertAll(Itens(this.sitSelecListBox), delegate(object item) { return ((Situacao)item).Id; });
+			evento.TiposFolha = Array.ConvertAll(Itens(this.folSelecListBox), delegate(object item) { return (TipoFolha)((ItemEnum)item).Valor; });
+			evento.TiposSalario = Array.ConvertAll(Itens(this.salSelecListBox), delegate(object item) { return (TipoSalario)((ItemEnum)item).Valor; });
 		}
 
 		private void OnRegistrosGravados(object sender, RegistroEventArgs e)
 		{
 			this.wkGrid.Reload();
+			// As bases oferecem os eventos da tabela, que agora incluem o gravado.
+			this.baseCalculoEventoUserControl.IdTabelaEventos = this.treeView.TabelaEventoSelecionada.Id;
 		}
 
 		private void okButton_Click(object sender, EventArgs e)
@@ -438,7 +463,7 @@ namespace FPEvento
 			{
 				novoCodigoTextBox_Leave(sender, e);
 			}
-			if (!this.formValidator.IsValid)
+			if (!ReativacaoValida() || !this.formValidator.IsValid)
 				return;
 			Editor.Grava(null);
 			Editor.OnInclusao();
@@ -536,48 +561,313 @@ namespace FPEvento
 			// acrescenta outros.
 		}
 
-		private void enableManagerControlsCommand_CommandUpdate(object sender, CommandUpdateEventArgs e)
+		/// <summary>
+		/// Os dados se editam com a empresa aberta e uma tabela escolhida, fora da consulta; a tabela
+		/// padrão, só sem ImpedirEdicaoTabelaEventosPadrao.
+		/// </summary>
+		private bool PodeEditar
 		{
-			TabelaEvento tabela = this.treeView.TabelaEventoSelecionada;
-			e.Enabled = RadarInstance.EmpresaAtual != null && tabela != null && Editor.Modo != ModoEdicao.Consulta
-				&& !(RadarFolhaAppSettings.ImpedirEdicaoTabelaEventosPadrao && tabela.Id == 1);
+			get
+			{
+				TabelaEvento tabela = this.treeView.TabelaEventoSelecionada;
+				return RadarInstance.EmpresaAtual != null && tabela != null && Editor.Modo != ModoEdicao.Consulta
+					&& !(RadarFolhaAppSettings.ImpedirEdicaoTabelaEventosPadrao && tabela.Id == 1);
+			}
 		}
 
-		private void exibirConfigurarListaMenuItem_Select(object sender, EventArgs e) { }
-		private void OnSincronizaTreeViewClick(object sender, EventArgs e) { }
-		private void sincronizarTabelaMenuItem_Click(object sender, EventArgs e) { }
-		private void OnHistoricosButtonClick(object sender, EventArgs e) { }
-		private void enableAcumuladoresGroupCommand_CommandUpdate(object sender, CommandUpdateEventArgs e) { }
-		private void enableButtonAcumuladoresGroupCommand_CommandUpdate(object sender, CommandUpdateEventArgs e) { }
-		private void validaDataEventoInativoCommand_CommandExecute(object sender, EventArgs e) { }
-		private void principalTabPage_Leave(object sender, EventArgs e) { }
-		private void reativarApartirCheckBox_CheckedChanged(object sender, EventArgs e) { }
-		private void eventoInativoCheckBox_CheckedChanged(object sender, EventArgs e) { }
-		private void regraTextBox_RegistroChanged(object sender, EventArgs e) { }
-		private void tipoEventoComboBox_SelectedIndexChanged(object sender, EventArgs e) { }
-		private void adicionalTextBox_RegistroChanged(object sender, EventArgs e) { }
-		private void novoAcumuladorButton_Click(object sender, EventArgs e) { }
-		private void acumuladoresWkGrid_RowSelectionChanged(object sender, RowSelectionChangedEventArgs e) { }
-		private void acumuladoresGrid_EnabledChanged(object sender, EventArgs e) { }
-		private void removerButton_Click(object sender, EventArgs e) { }
-		private void adicionarButton_Click(object sender, EventArgs e) { }
-		private void remAllButton_Click(object sender, EventArgs e) { }
-		private void remButton_Click(object sender, EventArgs e) { }
-		private void addAllVinButton_Click(object sender, EventArgs e) { }
-		private void addVinButton_Click(object sender, EventArgs e) { }
-		private void DesenhaItemsDoListBox(object sender, DrawItemEventArgs e) { }
-		private void remAllSitButton_Click(object sender, EventArgs e) { }
-		private void remSitButton_Click(object sender, EventArgs e) { }
-		private void addAllSitButton_Click(object sender, EventArgs e) { }
-		private void addSitButton_Click(object sender, EventArgs e) { }
-		private void remAllFolButton_Click(object sender, EventArgs e) { }
-		private void remFolButton_Click(object sender, EventArgs e) { }
-		private void addAllFolButton_Click(object sender, EventArgs e) { }
-		private void addFolButton_Click(object sender, EventArgs e) { }
-		private void remAllSalButton_Click(object sender, EventArgs e) { }
-		private void remSalButton_Click(object sender, EventArgs e) { }
-		private void addAllSalButton_Click(object sender, EventArgs e) { }
-		private void addSalButton_Click(object sender, EventArgs e) { }
+		private Evento EventoEditado
+		{
+			get { return (Evento)Editor.Selecionados[0].Editado; }
+		}
+
+		private void enableManagerControlsCommand_CommandUpdate(object sender, CommandUpdateEventArgs e)
+		{
+			e.Enabled = PodeEditar;
+		}
+
+		/// <summary>
+		/// A provisão vale para proventos e vantagens; no lugar da média fica o adicional que um
+		/// provento paga, ou a média em que uma vantagem é paga.
+		/// </summary>
+		private void tipoEventoComboBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			object tipo = this.tipoEventoComboBox.ValorSelecionado;
+			bool adicional = TipoEvento.Provento.Equals(tipo);
+			bool media = TipoEvento.Vantagem.Equals(tipo);
+			this.provisaoComboBox.Visible = this.labelProvisao.Visible = adicional || media;
+			this.adicionalTextBox.Visible = this.descAdicionalLabel.Visible = adicional;
+			this.mediaEventoTextBox.Visible = this.descMediaLabel.Visible = media;
+			this.labelMediaAdicional.Visible = adicional || media;
+			this.labelMediaAdicional.Text = adicional ? "Adicional:" : "Média:";
+			if (mostrandoRegistro)
+				return;
+			if (!adicional && !media)
+				this.provisaoComboBox.ValorSelecionado = TipoEventoProvisao.Nenhuma;
+			if (!adicional)
+			{
+				this.adicionalTextBox.ObjetosSelecionados = null;
+				EventoEditado.IdsAdicionais = null;
+			}
+			if (!media)
+				this.mediaEventoTextBox.Valor = null;
+		}
+
+		/// <summary>
+		/// A regra escolhida é criada, para que uma regra que falha seja recusada já na escolha.
+		/// </summary>
+		private void regraTextBox_RegistroChanged(object sender, EventArgs e)
+		{
+			gerouExcecaoRegraPersonalizada = false;
+			string regra = this.regraTextBox.Valor as string;
+			if (regra == null)
+				return;
+			try
+			{
+				Editor.RegraBiz.Le(regra);
+			}
+			catch (Exception erro)
+			{
+				gerouExcecaoRegraPersonalizada = true;
+				MessageBox("A regra " + this.regraTextBox.Text + " gerou um erro: " + (erro.InnerException != null ? erro.InnerException : erro).Message);
+				this.regraTextBox.ObjetosSelecionados = null;
+			}
+		}
+
+		private void adicionalTextBox_RegistroChanged(object sender, EventArgs e)
+		{
+			// A caixa não é ligada: o adicional digitado passa a ser o único do evento.
+			EventoEditado.IdsAdicionais = this.adicionalTextBox.IdAdicional != 0 ? new ushort[] { this.adicionalTextBox.IdAdicional } : null;
+		}
+
+		private void eventoInativoCheckBox_CheckedChanged(object sender, EventArgs e)
+		{
+			bool inativo = this.eventoInativoCheckBox.Checked;
+			this.inativoDesdeTextBox.Enabled = inativo;
+			this.reativarApartirCheckBox.Enabled = inativo;
+			if (!inativo && !mostrandoRegistro)
+			{
+				this.inativoDesdeTextBox.Data = DateTime.MinValue;
+				this.reativarApartirCheckBox.Checked = false;
+			}
+		}
+
+		private void reativarApartirCheckBox_CheckedChanged(object sender, EventArgs e)
+		{
+			this.reativarApartirTextBox.Enabled = this.reativarApartirCheckBox.Checked;
+			if (!this.reativarApartirCheckBox.Checked && !mostrandoRegistro)
+				this.reativarApartirTextBox.Data = DateTime.MinValue;
+		}
+
+		private void validaDataEventoInativoCommand_CommandExecute(object sender, EventArgs e)
+		{
+			ReativacaoValida();
+		}
+
+		private void principalTabPage_Leave(object sender, EventArgs e)
+		{
+			ReativacaoValida();
+		}
+
+		/// <summary>
+		/// Um evento inativo só se reativa depois da data em que ficou inativo.
+		/// </summary>
+		private bool ReativacaoValida()
+		{
+			if (!this.reativarApartirCheckBox.Checked || this.reativarApartirTextBox.Data > this.inativoDesdeTextBox.Data)
+				return true;
+			MessageBox("A data de reativação deve ser posterior à data de inativação");
+			this.tabControl.SelectedTab = this.principalTabPage;
+			this.reativarApartirTextBox.Focus();
+			return false;
+		}
+
+		private void enableAcumuladoresGroupCommand_CommandUpdate(object sender, CommandUpdateEventArgs e)
+		{
+			// Um evento sem tipo não acumula.
+			e.Enabled = PodeEditar && this.tipoEventoComboBox.ValorSelecionado != null;
+		}
+
+		private void enableButtonAcumuladoresGroupCommand_CommandUpdate(object sender, CommandUpdateEventArgs e)
+		{
+			e.Enabled = PodeEditar && this.tipoEventoComboBox.ValorSelecionado != null;
+		}
+
+		private void acumuladoresWkGrid_RowSelectionChanged(object sender, RowSelectionChangedEventArgs e)
+		{
+			if (e.SelectedRows.Length == 0)
+				return;
+			Acumulador acumulador = EventoEditado.Acumuladores[e.SelectedRows[0] - 1];
+			this.tipoAcumuladorComboBox.ValorSelecionado = acumulador.Tipo;
+			this.tipoOperacaoComboBox.ValorSelecionado = acumulador.Operacao;
+		}
+
+		private void acumuladoresGrid_EnabledChanged(object sender, EventArgs e)
+		{
+			if (!this.acumuladoresGrid.Enabled)
+				this.acumuladoresGrid.GridControl.ClearSelection();
+		}
+
+		private void novoAcumuladorButton_Click(object sender, EventArgs e)
+		{
+			this.acumuladoresGrid.Reload();
+			this.tipoAcumuladorComboBox.ValorSelecionado = null;
+			this.tipoOperacaoComboBox.ValorSelecionado = null;
+		}
+
+		/// <summary>
+		/// Acrescenta o acumulador ao evento; um acumulador que o evento já tem, ou a linha
+		/// escolhida, recebe a operação.
+		/// </summary>
+		private void adicionarButton_Click(object sender, EventArgs e)
+		{
+			if (this.tipoAcumuladorComboBox.ValorSelecionado == null)
+				return;
+			List<Acumulador> acumuladores = EventoEditado.Acumuladores;
+			TipoAcumulador tipo = this.tipoAcumuladorComboBox.TipoAcumuladorSelecionado;
+			int indice = acumuladores.FindIndex(delegate(Acumulador acumulador) { return acumulador.Tipo == tipo; });
+			if (indice < 0)
+				indice = AcumuladorEscolhido();
+			if (indice < 0)
+			{
+				acumuladores.Add(new Acumulador());
+				indice = acumuladores.Count - 1;
+			}
+			acumuladores[indice].Tipo = tipo;
+			acumuladores[indice].Operacao = (TipoOperacao)(this.tipoOperacaoComboBox.ValorSelecionado ?? TipoOperacao.None);
+			novoAcumuladorButton_Click(sender, e);
+		}
+
+		private void removerButton_Click(object sender, EventArgs e)
+		{
+			int indice = AcumuladorEscolhido();
+			if (indice < 0)
+				return;
+			EventoEditado.Acumuladores.RemoveAt(indice);
+			novoAcumuladorButton_Click(sender, e);
+		}
+
+		private int AcumuladorEscolhido()
+		{
+			DataGridViewSelectedRowCollection escolhidas = this.acumuladoresGrid.GridControl.SelectedRows;
+			return escolhidas.Count > 0 ? escolhidas[0].Index : -1;
+		}
+
+		private static ArrayList ItensEnum(Type enumerado)
+		{
+			ArrayList itens = new ArrayList();
+			foreach (object valor in Enum.GetValues(enumerado))
+				itens.Add(new ItemEnum(valor));
+			return itens;
+		}
+
+		private static object[] Itens(ListBox lista)
+		{
+			object[] itens = new object[lista.Items.Count];
+			lista.Items.CopyTo(itens, 0);
+			return itens;
+		}
+
+		/// <summary>
+		/// Os itens escolhidos pelo evento vão para os Selecionados e os outros para os Disponíveis.
+		/// </summary>
+		private void Distribui(ListBox disponiveis, ListBox selecionados, CheckBox desconsidera, IEnumerable itens, Predicate<object> escolhido)
+		{
+			disponiveis.Items.Clear();
+			selecionados.Items.Clear();
+			foreach (object item in itens)
+				(escolhido(item) ? selecionados : disponiveis).Items.Add(item);
+			desconsidera.Enabled = selecionados.Items.Count > 0;
+		}
+
+		/// <summary>
+		/// Passa os itens escolhidos, ou todos, de uma lista para a outra; "Desconsiderar
+		/// Selecionados" só vale com algum selecionado.
+		/// </summary>
+		private void MoveItens(ListBox origem, ListBox destino, bool todos, ListBox selecionados, CheckBox desconsidera)
+		{
+			foreach (object item in new ArrayList(todos ? (ICollection)origem.Items : origem.SelectedItems))
+			{
+				origem.Items.Remove(item);
+				destino.Items.Add(item);
+			}
+			desconsidera.Enabled = selecionados.Items.Count > 0;
+			if (!desconsidera.Enabled)
+				desconsidera.Checked = false;
+		}
+
+		private void remAllButton_Click(object sender, EventArgs e) { MoveItens(this.vinSelecListBox, this.vinDispoListBox, true, this.vinSelecListBox, this.vinCheckBox); }
+		private void remButton_Click(object sender, EventArgs e) { MoveItens(this.vinSelecListBox, this.vinDispoListBox, false, this.vinSelecListBox, this.vinCheckBox); }
+		private void addAllVinButton_Click(object sender, EventArgs e) { MoveItens(this.vinDispoListBox, this.vinSelecListBox, true, this.vinSelecListBox, this.vinCheckBox); }
+		private void addVinButton_Click(object sender, EventArgs e) { MoveItens(this.vinDispoListBox, this.vinSelecListBox, false, this.vinSelecListBox, this.vinCheckBox); }
+		private void remAllSitButton_Click(object sender, EventArgs e) { MoveItens(this.sitSelecListBox, this.sitDispoListBox, true, this.sitSelecListBox, this.sitCheckBox); }
+		private void remSitButton_Click(object sender, EventArgs e) { MoveItens(this.sitSelecListBox, this.sitDispoListBox, false, this.sitSelecListBox, this.sitCheckBox); }
+		private void addAllSitButton_Click(object sender, EventArgs e) { MoveItens(this.sitDispoListBox, this.sitSelecListBox, true, this.sitSelecListBox, this.sitCheckBox); }
+		private void addSitButton_Click(object sender, EventArgs e) { MoveItens(this.sitDispoListBox, this.sitSelecListBox, false, this.sitSelecListBox, this.sitCheckBox); }
+		private void remAllFolButton_Click(object sender, EventArgs e) { MoveItens(this.folSelecListBox, this.folDispoListBox, true, this.folSelecListBox, this.folCheckBox); }
+		private void remFolButton_Click(object sender, EventArgs e) { MoveItens(this.folSelecListBox, this.folDispoListBox, false, this.folSelecListBox, this.folCheckBox); }
+		private void addAllFolButton_Click(object sender, EventArgs e) { MoveItens(this.folDispoListBox, this.folSelecListBox, true, this.folSelecListBox, this.folCheckBox); }
+		private void addFolButton_Click(object sender, EventArgs e) { MoveItens(this.folDispoListBox, this.folSelecListBox, false, this.folSelecListBox, this.folCheckBox); }
+		private void remAllSalButton_Click(object sender, EventArgs e) { MoveItens(this.salSelecListBox, this.salDispoListBox, true, this.salSelecListBox, this.salCheckBox); }
+		private void remSalButton_Click(object sender, EventArgs e) { MoveItens(this.salSelecListBox, this.salDispoListBox, false, this.salSelecListBox, this.salCheckBox); }
+		private void addAllSalButton_Click(object sender, EventArgs e) { MoveItens(this.salDispoListBox, this.salSelecListBox, true, this.salSelecListBox, this.salCheckBox); }
+		private void addSalButton_Click(object sender, EventArgs e) { MoveItens(this.salDispoListBox, this.salSelecListBox, false, this.salSelecListBox, this.salCheckBox); }
+
+		/// <summary>
+		/// Os vínculos têm descrições longas: cada um ocupa a altura do item, quebrado em linhas.
+		/// </summary>
+		private void DesenhaItemsDoListBox(object sender, DrawItemEventArgs e)
+		{
+			e.DrawBackground();
+			if (e.Index >= 0)
+				TextRenderer.DrawText(e.Graphics, ((ListBox)sender).Items[e.Index].ToString(), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.WordBreak);
+			e.DrawFocusRectangle();
+		}
+
+		private void OnSincronizaTreeViewClick(object sender, EventArgs e)
+		{
+			SincronizaTabela();
+		}
+
+		private void sincronizarTabelaMenuItem_Click(object sender, EventArgs e)
+		{
+			SincronizaTabela();
+		}
+
+		/// <summary>
+		/// Copia para a tabela escolhida os eventos da tabela padrão cujos códigos ela não tem.
+		/// </summary>
+		private void SincronizaTabela()
+		{
+			TabelaEvento tabela = this.treeView.TabelaEventoSelecionada;
+			if (tabela == null)
+				return;
+			int copiados = Editor.EventoBiz.CopiaEventos(1, tabela.Id);
+			MessageBox(copiados + " evento(s) copiado(s) da tabela padrão.");
+			treeView_AfterSelect(this, null);
+		}
+
+		private void OnHistoricosButtonClick(object sender, EventArgs e)
+		{
+			using (HistoricoEventoForm historico = new HistoricoEventoForm((Evento)Editor.Selecionados[0].Inicial))
+				historico.ShowDialog(this);
+		}
+
+		/// <summary>
+		/// O submenu ganha um item marcado por coluna visível da lista; o clique mostra ou esconde
+		/// a coluna.
+		/// </summary>
+		private void exibirConfigurarListaMenuItem_Select(object sender, EventArgs e)
+		{
+			this.exibirConfigurarListaMenuItem.MenuItems.Clear();
+			foreach (DataGridViewColumn coluna in this.wkGrid.GridControl.Columns)
+			{
+				DataGridViewColumn alvo = coluna;
+				MenuItem item = new MenuItem(coluna.HeaderText, delegate { alvo.Visible = !alvo.Visible; });
+				item.Checked = coluna.Visible;
+				this.exibirConfigurarListaMenuItem.MenuItems.Add(item);
+			}
+		}
+
 
 		/// <summary>
 		/// Clean up any resources being used.

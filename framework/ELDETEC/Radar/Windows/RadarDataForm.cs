@@ -12,6 +12,11 @@ namespace ELDETEC.Radar.Windows
 		private RadarRegistroEditor editor;
 		private Control dataControlsParent;
 
+		public RadarDataForm()
+		{
+			AutoScale = false;
+		}
+
 		public RadarRegistroEditor Editor
 		{
 			get { return editor; }

@@ -5,7 +5,7 @@ namespace WK.Windows.Forms
 	/// <summary>
 	/// Valor de enumerado numa lista, mostrado pela sua descrição.
 	/// </summary>
-	internal class ItemEnum
+	public class ItemEnum
 	{
 		public readonly object Valor;
 

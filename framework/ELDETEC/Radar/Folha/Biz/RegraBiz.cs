@@ -37,11 +37,11 @@ namespace ELDETEC.Radar.Folha.Biz
 		}
 
 		/// <summary>
-		/// Uma regra de cada tipo do assembly das regras; nenhuma quando ele não está instalado.
+		/// Tipos das regras do assembly das regras; nenhum quando ele não está instalado.
 		/// </summary>
-		public Regra[] Busca()
+		public Type[] Busca()
 		{
-			List<Regra> regras = new List<Regra>();
+			List<Type> regras = new List<Type>();
 			Assembly assembly;
 			try
 			{
@@ -55,7 +55,7 @@ namespace ELDETEC.Radar.Folha.Biz
 			{
 				if (typeof(Regra).IsAssignableFrom(tipo) && !tipo.IsAbstract)
 				{
-					regras.Add((Regra)Activator.CreateInstance(tipo));
+					regras.Add(tipo);
 				}
 			}
 			return regras.ToArray();

@@ -23,6 +23,22 @@ namespace ELDETEC.Radar.Folha.Objetos
 		public TipoEventoProvisao TipoProvisao { get; set; }
 		public bool EventoInativo { get; set; }
 		public DateTime InativoDesde { get; set; }
+		public DateTime ReativarAPartirDe { get; set; }
+		public BaseCalculoEvento[] BasesCalculoEvento { get; set; } = new BaseCalculoEvento[0];
+
+		/// <summary>
+		/// Códigos dos vínculos do filtro: o evento só vale para eles, ou, com
+		/// DesconsideraVinculo, para todos menos eles. Sem nenhum, o filtro não se aplica; o mesmo
+		/// vale para as situações, os tipos de folha e os tipos de salário.
+		/// </summary>
+		public ushort[] Vinculos { get; set; } = new ushort[0];
+		public bool DesconsideraVinculo { get; set; }
+		public ushort[] Situacoes { get; set; } = new ushort[0];
+		public bool DesconsideraSituacao { get; set; }
+		public TipoFolha[] TiposFolha { get; set; } = new TipoFolha[0];
+		public bool DesconsideraTipoFolha { get; set; }
+		public TipoSalario[] TiposSalario { get; set; } = new TipoSalario[0];
+		public bool DesconsideraTipoSalario { get; set; }
 
 		public ushort[] IdsAdicionais
 		{

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.ComponentModel;
 using ELDETEC.Radar.Folha.Biz;
 using ELDETEC.Radar.Windows;
 
@@ -7,7 +8,7 @@ namespace ELDETEC.Radar.Folha.Windows
 {
 	/// <summary>
 	/// Caixa da regra de um evento: digita-se o nome da classe da regra; o valor é o nome do tipo
-	/// qualificado pelo assembly.
+	/// qualificado pelo assembly, e a descrição a do atributo Description da classe.
 	/// </summary>
 	public class RegraTextBox : BaseRegistroTextBox
 	{
@@ -18,18 +19,19 @@ namespace ELDETEC.Radar.Folha.Windows
 
 		protected override object Chave(object registro)
 		{
-			Type tipo = registro.GetType();
+			Type tipo = (Type)registro;
 			return tipo.FullName + ", " + tipo.Assembly.GetName().Name;
 		}
 
 		protected override string Codigo(object registro)
 		{
-			return registro.GetType().Name;
+			return ((Type)registro).Name;
 		}
 
 		protected override string Descricao(object registro)
 		{
-			return ((Regra)registro).Descricao;
+			DescriptionAttribute descricao = (DescriptionAttribute)Attribute.GetCustomAttribute((Type)registro, typeof(DescriptionAttribute));
+			return descricao != null ? descricao.Description : ((Type)registro).FullName;
 		}
 	}
 }
