@@ -19,7 +19,7 @@ namespace FPAdicional
             RadarWinApp App = new RadarWinApp();
             App.Nome = "Cadastro de Adicionais";
             // Set before Run, so the module is chosen before the main form opens.
-            RadarInstance.Modulo = Modulo.FolhaDeGuarulhos;
+            RadarInstance.Modulo = Modulo.FP;
             App.Run(typeof(MainForm));
         }
     }

@@ -42,7 +42,7 @@ namespace ELDETEC.Radar.Biz
 			return Array.Find(Busca(), delegate(T objeto) { return Convert.ToInt32(propriedadeCodigo.GetValue(objeto, null)) == codigo; });
 		}
 
-		public void Grava(ref T objeto)
+		public virtual void Grava(ref T objeto)
 		{
 			dataService.Grava(empresa, objeto);
 		}

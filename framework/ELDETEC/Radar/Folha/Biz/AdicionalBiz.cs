@@ -12,6 +12,19 @@ namespace ELDETEC.Radar.Folha.Biz
 		}
 
 		/// <summary>
+		/// Grava o adicional; um código que já é de outro adicional é recusado.
+		/// </summary>
+		public override void Grava(ref Adicional adicional)
+		{
+			Adicional existente = LeCodigo(adicional.Codigo);
+			if (existente != null && existente.Id != adicional.Id)
+			{
+				throw new WKBizException("O código " + adicional.Codigo + " já é do adicional " + existente.Descricao);
+			}
+			base.Grava(ref adicional);
+		}
+
+		/// <summary>
 		/// Adicional do Id; null quando não existe.
 		/// </summary>
 		public Adicional Le(ushort id)
