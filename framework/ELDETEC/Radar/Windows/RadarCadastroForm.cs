@@ -54,9 +54,11 @@ namespace ELDETEC.Radar.Windows
 			acaoLabel.Location = new System.Drawing.Point(12, 8);
 			acaoLabel.AutoSize = true;
 			okButton.Text = "OK";
+			okButton.TabIndex = 100;
 			okButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			okButton.Click += new EventHandler(okButton_Click);
 			cancelarButton.Text = "Cancelar";
+			cancelarButton.TabIndex = 101;
 			cancelarButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			cancelarButton.Click += delegate { Close(); };
 			dataPanel.Controls.AddRange(new Control[] { acaoLabel, okButton, cancelarButton });
