@@ -144,7 +144,7 @@ namespace Tests
 				Assert.False(Campo<Control>(form, "labelMediaAdicional").Visible);
 				Grava(form);
 
-				Assert.Equal(TipoEventoProvisao.Nenhuma, CadastroEventosTest.EventosGravados()[0].TipoProvisao);
+				Assert.Equal(TipoEventoProvisao.Nenhum, CadastroEventosTest.EventosGravados()[0].TipoProvisao);
 				foreach (object item in tipos.Items)
 				{
 					Assert.NotEqual("Provisão", item.ToString());

@@ -143,8 +143,6 @@ namespace FPAdicional
 			// 
 			this.formDataBinder.SetBindProperty(this.tipoComboBox, "TipoAdicional");
 			this.tipoComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.tipoComboBox.Filtro = new string[] {
-		"Nenhum"};
 			this.tipoComboBox.Location = new System.Drawing.Point(90, 92);
 			this.tipoComboBox.Name = "tipoComboBox";
 			this.tipoComboBox.Size = new System.Drawing.Size(160, 21);

@@ -602,7 +602,7 @@ namespace FPEvento
 			if (mostrandoRegistro)
 				return;
 			if (!adicional && !media)
-				this.provisaoComboBox.ValorSelecionado = TipoEventoProvisao.Nenhuma;
+				this.provisaoComboBox.ValorSelecionado = TipoEventoProvisao.Nenhum;
 			if (!adicional)
 			{
 				this.adicionalTextBox.ObjetosSelecionados = null;

@@ -5,29 +5,9 @@ using System.Drawing;
 using WK.Windows.Forms;
 using ELDETEC.Radar.Folha.Biz;
 using ELDETEC.Radar.Folha.Objetos;
-using WK.Common.Controls;
 
 namespace FPSind {
     partial class ClausulasForm {
-        private GroupBox diversosGroupBox;
-        private WKGrid diversosGrid;
-        private WKGridColumn tipoDiversosGridColumn;
-        private WKGridColumn incidenciasDiversosGridColumn;
-        private Button removerDiversosButton;
-        private Button adicionarDiversosButton;
-        private Label diversosTipoLabel;
-        private Button alterarDiversosButton;
-        private WK.Windows.Forms.BaseEnumComboBox tipoDiversosClausulaComboBox;
-        private GroupBox comissionadoGroupBox;
-        private Label label2;
-        private Label label1;
-        private WKWindowsTextBox adto13ValorTextBox;
-        private WKWindowsTextBox adtoSalarialValorTextBox;
-        private Label label12;
-        private Label label15;
-        private WKWindowsTextBox DSRComissionadoTextBox;
-        private WKGridColumn info1GridColumn;
-        private CheckBox considerarHEComCheckBox;
         private void InitializeComponentPart9() {
 			this.pisoFormDataBinder.SetBindActions(this.adtoSalarialValorTextBox, WK.Windows.Forms.DataBindActions.Applying | WK.Windows.Forms.DataBindActions.Saving);
 			this.descontoFormDataBinder.SetBindActions(this.adtoSalarialValorTextBox, WK.Windows.Forms.DataBindActions.Applying | WK.Windows.Forms.DataBindActions.Saving);

@@ -4,16 +4,9 @@ namespace FPSind
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using WK.Core.Conversoes;
-    using WK.Core.Dados;
-    using WK.Core.ExcecaoN1;
-    using ELDETEC.Radar.Folha.Metodos;
     using ELDETEC.Radar.Folha.Objetos;
-    using ELDETEC.Radar.Interfaces;
-    using ELDETEC.Radar.Message;
     using ELDETEC.Radar.Objetos;
     using ELDETEC.Radar.Windows;
-    using ELDETEC.Radar.Windows.Utilities;
     using WK.Windows.Forms;
 
     public partial class ClausulasForm : ELDETEC.Radar.Windows.RadarDataForm

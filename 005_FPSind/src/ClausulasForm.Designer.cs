@@ -12,7 +12,7 @@ namespace FPSind
             // 
             // indenizacoesGrid
             // 
-            this.adicionaisFormDataBinder.SetBindFormat(this.indenizacoesGrid, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.adicionaisFormDataBinder.SetBindFormat(this.indenizacoesGrid, WK.Windows.Forms.DataBindFormat.None);
             this.indenizacoesFormDataBinder.SetBindProperty(this.indenizacoesGrid, null);
             this.adicionaisFormDataBinder.SetBindProperty(this.indenizacoesGrid, null);
             this.estabilidadeFormDataBinder.SetBindProperty(this.indenizacoesGrid, null);
@@ -21,7 +21,7 @@ namespace FPSind
             this.mediasFormDataBinder.SetBindProperty(this.indenizacoesGrid, null);
             this.reajustesFormDataBinder.SetBindProperty(this.indenizacoesGrid, null);
             this.pisoFormDataBinder.SetBindProperty(this.indenizacoesGrid, null);
-            this.indenizacoesGrid.Columns.AddRange(new ELDETEC.Windows.Forms.WKGridColumn[] {
+            this.indenizacoesGrid.Columns.AddRange(new WK.Windows.Forms.WKGridColumn[] {
             this.motivoIndenizacaoGridColumn,
             this.incidenciasIndenizacaoGridColumn});
             this.indenizacoesGrid.Location = new System.Drawing.Point(8, 8);
@@ -29,7 +29,7 @@ namespace FPSind
             this.indenizacoesGrid.Size = new System.Drawing.Size(680, 103);
             this.indenizacoesGrid.TabIndex = 0;
             this.indenizacoesGrid.TabStop = false;
-            this.indenizacoesGrid.LoadCellStyle += new ELDETEC.Windows.Forms.LoadCellStyleEventHandler(this.indenizacoesGrid_LoadCellStyle);
+            this.indenizacoesGrid.LoadCellStyle += new WK.Windows.Forms.LoadCellStyleEventHandler(this.indenizacoesGrid_LoadCellStyle);
             // 
             // motivoIndenizacaoGridColumn
             // 
@@ -46,22 +46,22 @@ namespace FPSind
             // 
             this.motivoRescisaoTextBox.AcceptButton = this.adicionarIndenizacaoButton;
             this.motivoRescisaoTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.estabilidadeFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.pisoFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.pisoFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.descontoFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.pisoFormDataBinder.SetBindActions(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.motivoRescisaoTextBox, WK.Windows.Forms.DataBindFormat.None);
             this.descontoFormDataBinder.SetBindProperty(this.motivoRescisaoTextBox, null);
             this.estabilidadeFormDataBinder.SetBindProperty(this.motivoRescisaoTextBox, null);
             this.adicionaisFormDataBinder.SetBindProperty(this.motivoRescisaoTextBox, null);
@@ -104,22 +104,22 @@ namespace FPSind
             // 
             this.estabilidadeUserControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.descontoFormDataBinder.SetBindActions(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.pisoFormDataBinder.SetBindActions(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindActions(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.adicionaisFormDataBinder.SetBindFormat(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.pisoFormDataBinder.SetBindFormat(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.descontoFormDataBinder.SetBindFormat(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.estabilidadeUserControl, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindActions(this.estabilidadeUserControl, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.estabilidadeUserControl, WK.Windows.Forms.DataBindActions.List);
+            this.pisoFormDataBinder.SetBindActions(this.estabilidadeUserControl, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.estabilidadeUserControl, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.estabilidadeUserControl, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindActions(this.estabilidadeUserControl, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.estabilidadeUserControl, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.estabilidadeUserControl, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.estabilidadeUserControl, WK.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.estabilidadeUserControl, WK.Windows.Forms.DataBindFormat.None);
+            this.adicionaisFormDataBinder.SetBindFormat(this.estabilidadeUserControl, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.estabilidadeUserControl, WK.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindFormat(this.estabilidadeUserControl, WK.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindFormat(this.estabilidadeUserControl, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.estabilidadeUserControl, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.estabilidadeUserControl, WK.Windows.Forms.DataBindFormat.None);
             this.reajustesFormDataBinder.SetBindProperty(this.estabilidadeUserControl, null);
             this.estabilidadeFormDataBinder.SetBindProperty(this.estabilidadeUserControl, null);
             this.adicionaisFormDataBinder.SetBindProperty(this.estabilidadeUserControl, null);
@@ -138,22 +138,22 @@ namespace FPSind
             // 
             this.situacaoToolTipLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.descontoFormDataBinder.SetBindActions(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.pisoFormDataBinder.SetBindActions(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindActions(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.pisoFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.descontoFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.adicionaisFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindActions(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindActions.List);
+            this.pisoFormDataBinder.SetBindActions(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindActions(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindActions.List);
+            this.pisoFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindFormat.None);
+            this.adicionaisFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.situacaoToolTipLabel, WK.Windows.Forms.DataBindFormat.None);
             this.indenizacoesFormDataBinder.SetBindProperty(this.situacaoToolTipLabel, null);
             this.avisoPrevioFormDataBinder.SetBindProperty(this.situacaoToolTipLabel, null);
             this.adicionaisFormDataBinder.SetBindProperty(this.situacaoToolTipLabel, null);
@@ -172,22 +172,22 @@ namespace FPSind
             // 
             this.label29.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.label29.AutoSize = true;
-            this.adicionaisFormDataBinder.SetBindActions(this.label29, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.pisoFormDataBinder.SetBindActions(this.label29, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.label29, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindActions(this.label29, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.label29, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.label29, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindActions(this.label29, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.label29, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.pisoFormDataBinder.SetBindFormat(this.label29, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.label29, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.label29, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.adicionaisFormDataBinder.SetBindFormat(this.label29, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.label29, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.descontoFormDataBinder.SetBindFormat(this.label29, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.label29, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.label29, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.adicionaisFormDataBinder.SetBindActions(this.label29, WK.Windows.Forms.DataBindActions.List);
+            this.pisoFormDataBinder.SetBindActions(this.label29, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.label29, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindActions(this.label29, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.label29, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.label29, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindActions(this.label29, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.label29, WK.Windows.Forms.DataBindActions.List);
+            this.pisoFormDataBinder.SetBindFormat(this.label29, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.label29, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.label29, WK.Windows.Forms.DataBindFormat.None);
+            this.adicionaisFormDataBinder.SetBindFormat(this.label29, WK.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.label29, WK.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindFormat(this.label29, WK.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.label29, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.label29, WK.Windows.Forms.DataBindFormat.None);
             this.avisoPrevioFormDataBinder.SetBindProperty(this.label29, null);
             this.estabilidadeFormDataBinder.SetBindProperty(this.label29, null);
             this.descontoFormDataBinder.SetBindProperty(this.label29, null);
@@ -205,22 +205,22 @@ namespace FPSind
             // removerEstabilidadeButton
             // 
             this.removerEstabilidadeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.descontoFormDataBinder.SetBindActions(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.pisoFormDataBinder.SetBindActions(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindActions(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.descontoFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.pisoFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.adicionaisFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindActions(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.pisoFormDataBinder.SetBindActions(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindActions(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.adicionaisFormDataBinder.SetBindFormat(this.removerEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
             this.reajustesFormDataBinder.SetBindProperty(this.removerEstabilidadeButton, null);
             this.pisoFormDataBinder.SetBindProperty(this.removerEstabilidadeButton, null);
             this.indenizacoesFormDataBinder.SetBindProperty(this.removerEstabilidadeButton, null);
@@ -238,22 +238,22 @@ namespace FPSind
             // alterarEstabilidadeButton
             // 
             this.alterarEstabilidadeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.pisoFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.pisoFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.adicionaisFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.adicionaisFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.alterarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
             this.estabilidadeFormDataBinder.SetBindProperty(this.alterarEstabilidadeButton, null);
             this.indenizacoesFormDataBinder.SetBindProperty(this.alterarEstabilidadeButton, null);
             this.adicionaisFormDataBinder.SetBindProperty(this.alterarEstabilidadeButton, null);
@@ -271,22 +271,22 @@ namespace FPSind
             // adicionarEstabilidadeButton
             // 
             this.adicionarEstabilidadeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.pisoFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.pisoFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.adicionaisFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.adicionaisFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.adicionarEstabilidadeButton, WK.Windows.Forms.DataBindFormat.None);
             this.estabilidadeFormDataBinder.SetBindProperty(this.adicionarEstabilidadeButton, null);
             this.indenizacoesFormDataBinder.SetBindProperty(this.adicionarEstabilidadeButton, null);
             this.adicionaisFormDataBinder.SetBindProperty(this.adicionarEstabilidadeButton, null);
@@ -306,22 +306,22 @@ namespace FPSind
             this.estabilidadeGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.estabilidadeFormDataBinder.SetBindActions(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindActions(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.pisoFormDataBinder.SetBindActions(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.descontoFormDataBinder.SetBindFormat(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.pisoFormDataBinder.SetBindFormat(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.adicionaisFormDataBinder.SetBindFormat(this.estabilidadeGrid, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindActions(this.estabilidadeGrid, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.estabilidadeGrid, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.estabilidadeGrid, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.estabilidadeGrid, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindActions(this.estabilidadeGrid, WK.Windows.Forms.DataBindActions.List);
+            this.pisoFormDataBinder.SetBindActions(this.estabilidadeGrid, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.estabilidadeGrid, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.estabilidadeGrid, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.estabilidadeGrid, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.estabilidadeGrid, WK.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindFormat(this.estabilidadeGrid, WK.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindFormat(this.estabilidadeGrid, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.estabilidadeGrid, WK.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.estabilidadeGrid, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.estabilidadeGrid, WK.Windows.Forms.DataBindFormat.None);
+            this.adicionaisFormDataBinder.SetBindFormat(this.estabilidadeGrid, WK.Windows.Forms.DataBindFormat.None);
             this.indenizacoesFormDataBinder.SetBindProperty(this.estabilidadeGrid, null);
             this.adicionaisFormDataBinder.SetBindProperty(this.estabilidadeGrid, null);
             this.estabilidadeFormDataBinder.SetBindProperty(this.estabilidadeGrid, null);
@@ -330,7 +330,7 @@ namespace FPSind
             this.mediasFormDataBinder.SetBindProperty(this.estabilidadeGrid, null);
             this.reajustesFormDataBinder.SetBindProperty(this.estabilidadeGrid, null);
             this.pisoFormDataBinder.SetBindProperty(this.estabilidadeGrid, null);
-            this.estabilidadeGrid.Columns.AddRange(new ELDETEC.Windows.Forms.WKGridColumn[] {
+            this.estabilidadeGrid.Columns.AddRange(new WK.Windows.Forms.WKGridColumn[] {
             this.situacaoGridColumn,
             this.tipoEstabilidadeGridColumn,
             this.tipoInicioEstabilidadeGridColumn,
@@ -342,7 +342,7 @@ namespace FPSind
             this.estabilidadeGrid.Size = new System.Drawing.Size(680, 103);
             this.estabilidadeGrid.TabIndex = 0;
             this.estabilidadeGrid.TabStop = false;
-            this.estabilidadeGrid.LoadCellStyle += new ELDETEC.Windows.Forms.LoadCellStyleEventHandler(this.estabilidadeGrid_LoadCellStyle);
+            this.estabilidadeGrid.LoadCellStyle += new WK.Windows.Forms.LoadCellStyleEventHandler(this.estabilidadeGrid_LoadCellStyle);
             // 
             // situacaoGridColumn
             // 
@@ -378,22 +378,22 @@ namespace FPSind
             // situacaoTextBox
             // 
             this.situacaoTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.descontoFormDataBinder.SetBindActions(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.pisoFormDataBinder.SetBindActions(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindActions(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.descontoFormDataBinder.SetBindFormat(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.adicionaisFormDataBinder.SetBindFormat(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.pisoFormDataBinder.SetBindFormat(this.situacaoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindActions(this.situacaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.situacaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.situacaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.situacaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.pisoFormDataBinder.SetBindActions(this.situacaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindActions(this.situacaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.situacaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.situacaoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.situacaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindFormat(this.situacaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.situacaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.situacaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.situacaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.situacaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.adicionaisFormDataBinder.SetBindFormat(this.situacaoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindFormat(this.situacaoTextBox, WK.Windows.Forms.DataBindFormat.None);
             this.pisoFormDataBinder.SetBindProperty(this.situacaoTextBox, null);
             this.adicionaisFormDataBinder.SetBindProperty(this.situacaoTextBox, null);
             this.mediasFormDataBinder.SetBindProperty(this.situacaoTextBox, null);
@@ -442,22 +442,22 @@ namespace FPSind
             // tetoDescontoValorTextBox
             // 
             this.tetoDescontoValorTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.estabilidadeFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.pisoFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.descontoFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.pisoFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.pisoFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindFormat.None);
             this.avisoPrevioFormDataBinder.SetBindProperty(this.tetoDescontoValorTextBox, null);
             this.adicionaisFormDataBinder.SetBindProperty(this.tetoDescontoValorTextBox, "");
             this.descontoFormDataBinder.SetBindProperty(this.tetoDescontoValorTextBox, "Teto");
@@ -479,22 +479,22 @@ namespace FPSind
             // 
             this.label11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.label11.AutoSize = true;
-            this.indenizacoesFormDataBinder.SetBindActions(this.label11, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.label11, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindActions(this.label11, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.label11, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.pisoFormDataBinder.SetBindActions(this.label11, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.label11, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.label11, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindActions(this.label11, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.label11, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.label11, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.label11, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.descontoFormDataBinder.SetBindFormat(this.label11, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.adicionaisFormDataBinder.SetBindFormat(this.label11, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.label11, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.label11, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.pisoFormDataBinder.SetBindFormat(this.label11, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindActions(this.label11, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.label11, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindActions(this.label11, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.label11, WK.Windows.Forms.DataBindActions.List);
+            this.pisoFormDataBinder.SetBindActions(this.label11, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.label11, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.label11, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindActions(this.label11, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.label11, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.label11, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.label11, WK.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindFormat(this.label11, WK.Windows.Forms.DataBindFormat.None);
+            this.adicionaisFormDataBinder.SetBindFormat(this.label11, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.label11, WK.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.label11, WK.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindFormat(this.label11, WK.Windows.Forms.DataBindFormat.None);
             this.estabilidadeFormDataBinder.SetBindProperty(this.label11, null);
             this.avisoPrevioFormDataBinder.SetBindProperty(this.label11, null);
             this.reajustesFormDataBinder.SetBindProperty(this.label11, null);
@@ -512,22 +512,22 @@ namespace FPSind
             // diasTrabalhoTextBox
             // 
             this.diasTrabalhoTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.estabilidadeFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.pisoFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.descontoFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.pisoFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.pisoFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.descontoFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.diasTrabalhoTextBox, WK.Windows.Forms.DataBindFormat.None);
             this.avisoPrevioFormDataBinder.SetBindProperty(this.diasTrabalhoTextBox, null);
             this.adicionaisFormDataBinder.SetBindProperty(this.diasTrabalhoTextBox, null);
             this.descontoFormDataBinder.SetBindProperty(this.diasTrabalhoTextBox, "DiasTrabalho");
@@ -548,22 +548,22 @@ namespace FPSind
             // formaDescontoDiasRadioButton
             // 
             this.formaDescontoDiasRadioButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.pisoFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.pisoFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.adicionaisFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.avisoPrevioFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindFormat.None);
+            this.adicionaisFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindFormat.None);
+            this.avisoPrevioFormDataBinder.SetBindFormat(this.formaDescontoDiasRadioButton, WK.Windows.Forms.DataBindFormat.None);
             this.indenizacoesFormDataBinder.SetBindProperty(this.formaDescontoDiasRadioButton, null);
             this.avisoPrevioFormDataBinder.SetBindProperty(this.formaDescontoDiasRadioButton, null);
             this.estabilidadeFormDataBinder.SetBindProperty(this.formaDescontoDiasRadioButton, null);
@@ -582,20 +582,20 @@ namespace FPSind
             // formaDescontoValorRadioButton
             // 
             this.formaDescontoValorRadioButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.pisoFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.mediasFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.estabilidadeFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.indenizacoesFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.adicionaisFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.avisoPrevioFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.reajustesFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindActions.List);
-            this.descontoFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.reajustesFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.pisoFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.indenizacoesFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.mediasFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
-            this.estabilidadeFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, ELDETEC.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.mediasFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.estabilidadeFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.indenizacoesFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.adicionaisFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.avisoPrevioFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.reajustesFormDataBinder.SetBindActions(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindActions.List);
+            this.descontoFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindFormat.None);
+            this.reajustesFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindFormat.None);
+            this.pisoFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindFormat.None);
+            this.indenizacoesFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindFormat.None);
+            this.mediasFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindFormat.None);
+            this.estabilidadeFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, WK.Windows.Forms.DataBindFormat.None);
         }
     }
 }

@@ -497,6 +497,50 @@ namespace FPSind
 			}
 		}
 
+		private void CancelarButton_Click(object sender, EventArgs e) { }
+		private void adicionaisCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e) { }
+		private void adicionaisGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
+		private void adicionaisItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
+		private void adicionaisTabPage_Enter(object sender, EventArgs e) { }
+		private void adicionalTextBox_RegistroChanged(object sender, EventArgs e) { }
+		private void avisoPrevioGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
+		private void avisoPrevioItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
+		private void avisoPrevioTabPage_Enter(object sender, EventArgs e) { }
+		private void descontoGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
+		private void descontoItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
+		private void descontoMesesCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e) { }
+		private void descontosTabPage_Enter(object sender, EventArgs e) { }
+		private void diversosGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
+		private void diversosItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
+		private void diversosTabPage_Enter(object sender, EventArgs e) { }
+		private void estabilidadeCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e) { }
+		private void estabilidadeGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
+		private void estabilidadeItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
+		private void estabilidadeTabPage_Enter(object sender, EventArgs e) { }
+		private void formaDescontoDiasRadioButton_CheckedChanged(object sender, EventArgs e) { }
+		private void formaDescontoValorRadioButton_CheckedChanged(object sender, EventArgs e) { }
+		private void indenizacaoItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
+		private void indenizacoesGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
+		private void indenizacoesTabPage_Enter(object sender, EventArgs e) { }
+		private void mediaEventoTextBox_RegistroChanged(object sender, EventArgs e) { }
+		private void mediaExistenteCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e) { }
+		private void mediasGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
+		private void mediasItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
+		private void mesesMaiorValorCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e) { }
+		private void mesesMediaCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e) { }
+		private void motivoRescisaoTextBox_RegistroChanged(object sender, EventArgs e) { }
+		private void okButton_Click(object sender, EventArgs e) { }
+		private void pisoGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
+		private void pisosItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
+		private void reajusteSalarialItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
+		private void salariosTabPage_Enter(object sender, EventArgs e) { }
+		private void tipoDiversosClausulaComboBox_SelectedIndexChanged(object sender, EventArgs e) { }
+		private void tipoMediaComboBox_SelectedIndexChanged(object sender, EventArgs e) { }
+		private void tipoPeriodoMediasComboBox_SelectedIndexChanged(object sender, EventArgs e) { }
+		private void valorAdicionalTextBox_TipoValorChanged(object sender, EventArgs e) { }
+		private void valorDescontoTextBox_TipoValorChanged(object sender, EventArgs e) { }
+		private void valorIndenizacaoValorTextBox_TipoValorChanged(object sender, EventArgs e) { }
+
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>

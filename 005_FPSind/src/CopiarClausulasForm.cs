@@ -4,7 +4,7 @@ namespace FPSind
 	using System.Drawing;
 	using System.Windows.Forms;
 	using System.Collections;
-	using ELDETEC.Windows.Forms;
+	using WK.Windows.Forms;
 	using ELDETEC.Radar;
 	using ELDETEC.Radar.Windows;
 	using ELDETEC.Radar.Folha.Objetos;
@@ -30,7 +30,7 @@ namespace FPSind
 		private WKGridColumn wkGridColumnFim;
 		private Label convencaoLabel;
 		private Hashtable hashTableClausulas;
-		private ELDETEC.Windows.Forms.WKToolTipLabel sindicatoLabel;
+		private WK.Windows.Forms.WKToolTipLabel sindicatoLabel;
 		private SindicatoBiz SindicatoBiz
 		{
 			get
@@ -55,10 +55,10 @@ namespace FPSind
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CopiarClausulasForm));
-			this.wkGridColumnInicio = new ELDETEC.Windows.Forms.WKGridColumn();
-			this.wkGridColumnFim = new ELDETEC.Windows.Forms.WKGridColumn();
+			this.wkGridColumnInicio = new WK.Windows.Forms.WKGridColumn();
+			this.wkGridColumnFim = new WK.Windows.Forms.WKGridColumn();
 			this.GroupBox1 = new System.Windows.Forms.GroupBox();
-			this.convencoesCopiaGrid = new ELDETEC.Windows.Forms.WKGrid();
+			this.convencoesCopiaGrid = new WK.Windows.Forms.WKGrid();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
 			this.avisoPrevioCheckBox = new System.Windows.Forms.CheckBox();
 			this.diversosCheckBox = new System.Windows.Forms.CheckBox();
@@ -73,7 +73,7 @@ namespace FPSind
 			this.cancelarButton = new System.Windows.Forms.Button();
 			this.okButton = new System.Windows.Forms.Button();
 			this.convencaoLabel = new System.Windows.Forms.Label();
-			this.sindicatoLabel = new ELDETEC.Windows.Forms.WKToolTipLabel(this.components);
+			this.sindicatoLabel = new WK.Windows.Forms.WKToolTipLabel(this.components);
 			this.label1 = new System.Windows.Forms.Label();
 			this.GroupBox1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.convencoesCopiaGrid)).BeginInit();
@@ -105,7 +105,7 @@ namespace FPSind
 			// convencoesCopiaGrid
 			// 
 			this.convencoesCopiaGrid.CanSort = false;
-			this.convencoesCopiaGrid.Columns.AddRange(new ELDETEC.Windows.Forms.WKGridColumn[] {
+			this.convencoesCopiaGrid.Columns.AddRange(new WK.Windows.Forms.WKGridColumn[] {
             this.wkGridColumnInicio,
             this.wkGridColumnFim});
 			this.convencoesCopiaGrid.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -114,7 +114,7 @@ namespace FPSind
 			this.convencoesCopiaGrid.Size = new System.Drawing.Size(319, 129);
 			this.convencoesCopiaGrid.TabIndex = 0;
 			this.convencoesCopiaGrid.TabStop = false;
-			this.convencoesCopiaGrid.RowSelectionChanged += new ELDETEC.Windows.Forms.RowSelectionChangedEventHandler(this.convencoesCopiaGrid_RowSelectionChanged);
+			this.convencoesCopiaGrid.RowSelectionChanged += new WK.Windows.Forms.RowSelectionChangedEventHandler(this.convencoesCopiaGrid_RowSelectionChanged);
 			// 
 			// groupBox2
 			// 
@@ -373,10 +373,10 @@ namespace FPSind
 
 			this.sindicatoLabel.Text = this.sindicatoEmpregado.Nome;
 
-			this.convencaoLabel.Text = "Convenção: " + ELDETEC.StringHelper.FormatDateTimeToString(this.convencaoColetivaPara.InicioVigencia,
+			this.convencaoLabel.Text = "Convenção: " + WK.StringHelper.FormatDateTimeToString(this.convencaoColetivaPara.InicioVigencia,
 																							   false,
 																							   true) + " a " +
-									   ELDETEC.StringHelper.FormatDateTimeToString(this.convencaoColetivaPara.FimVigencia,
+									   WK.StringHelper.FormatDateTimeToString(this.convencaoColetivaPara.FimVigencia,
 																			  false,
 																			  true);
 
@@ -388,7 +388,7 @@ namespace FPSind
 
 		private void AjustaDatasRemuneracaoFerias(ConvencaoColetiva convencaoPara, int diferencaAnos)
 		{
-			foreach (ClausulaConvencao clausula in convencaoPara.GetClausulas(TipoClausulaConvencao.DiversosAbonoFerias))
+			foreach (ClausulaConvencao clausula in convencaoPara.GetClausulas(TipoClausulaConvencao.DiversosFerias))
 			{         
 				if (clausula is DiversosLicencaRemuneradaFerias)
 				{
@@ -449,7 +449,7 @@ namespace FPSind
 
 			// The percentages and flags travel only with this kind and only when it was not
 			// skipped.
-			if (tipoClausulaConv == TipoClausulaConvencao.DiversosAbonoFerias)
+			if (tipoClausulaConv == TipoClausulaConvencao.DiversosFerias)
 			{
 				CopiarPercentuaisDiversos();
 

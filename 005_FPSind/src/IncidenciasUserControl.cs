@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Grid;
 
 using WK;
-using WK.Core;
 using WK.Windows;
 using WK.Windows.Forms;
 using ELDETEC.Radar.Windows;
@@ -354,7 +353,7 @@ namespace FPSind
 			Incidencia incidencia = e.ObjetoEmEdicao as Incidencia;
 			switch(e.Acao)
 			{
-				case TipoAcaoItensEditor.AlteracaoInicio:
+				case TipoAcaoItensEditor.MostraEditor:
 					if(e.ItemIndex != -1)
 					{
 						// SetaValores casts subControl to the editor that matches the rule's type.
@@ -371,8 +370,8 @@ namespace FPSind
 					if(e.ControleOrigem is Button)
 						((DataForm)this.FindForm()).SetFocusIn(this.tipoIncidenciaComboBox);
 				break;
-				case TipoAcaoItensEditor.Adicao:
-				case TipoAcaoItensEditor.Alteracao:
+				case TipoAcaoItensEditor.IncluiItem:
+				case TipoAcaoItensEditor.AlteraItem:
 					if(incidencia != null)
 					{
 						ValidaCampos();
@@ -401,7 +400,7 @@ namespace FPSind
 						}
 					}
 				break;
-				case TipoAcaoItensEditor.AlteracaoTermino:
+				case TipoAcaoItensEditor.RecuperaEditor:
 					try
 					{
 						Incidencia incidenciaAlterada = PegaValores();
@@ -418,7 +417,7 @@ namespace FPSind
 						e.ObjetoEmEdicao = null;
 					}
 				break;
-				case TipoAcaoItensEditor.Remocao:
+				case TipoAcaoItensEditor.RemoveItem:
 					// Removes the rule by grid index, which matches the collection's order because
 					// sorting is disabled on the grid.
 					this.collection.RemoveIncidencia(e.ItemIndex);

@@ -67,7 +67,7 @@ namespace FPSind
 			InitializeComponent();
 			
 			// Seta o módulo no Validator
-			sindicatoEmpregadosFormValidator.Modulo = Modulo.ModuloFolha;
+			sindicatoEmpregadosFormValidator.Modulo = Modulo.FP;
 			
 			// The editor and the working record are created only at run time. In the designer they
 			// stay null, so every handler below assumes run time.
@@ -374,7 +374,7 @@ namespace FPSind
 
 			switch(e.Acao)
 			{
-				case TipoAcaoItensEditor.Alterar:
+				case TipoAcaoItensEditor.MostraEditor:
 				{
 					// mostrar is false only while clausulasButton_Click assigns ObjetoEmEdicao.
 					// During that window the text boxes are not refilled from the object.
@@ -393,13 +393,13 @@ namespace FPSind
 
 					break;
 				}
-				case TipoAcaoItensEditor.Gravar:
+				case TipoAcaoItensEditor.RecuperaEditor:
 				{
 					convecaoFormDataBinder.Recupera(convencaoColetiva);
 					break;
 				}	
-				case TipoAcaoItensEditor.Incluir:
-				case TipoAcaoItensEditor.Confirmar:
+				case TipoAcaoItensEditor.IncluiItem:
+				case TipoAcaoItensEditor.AlteraItem:
 				{	
 					try
 					{
@@ -429,7 +429,7 @@ namespace FPSind
 
 					break;
 				}
-				case TipoAcaoItensEditor.Excluir:
+				case TipoAcaoItensEditor.RemoveItem:
 				{
 					// The agreement is removed by position, and the grid is rebound to the
 					// remaining list.
@@ -472,7 +472,7 @@ namespace FPSind
 					if (lastIndex != -1)
 					{
 						ItensEditorEventArgs itensEditorEventArgs = new ItensEditorEventArgs(convencoesColetivasEditor.ObjetoEmEdicao, 
-							TipoAcaoItensEditor.Confirmar,  (Control)alterarConvencaoColetivaButton, lastIndex);					
+							TipoAcaoItensEditor.AlteraItem,  (Control)alterarConvencaoColetivaButton, lastIndex);					
 
 						// confirma novamente a convenção coletiva em edição.
 						convencoesColetivasEditor_Acao(sender, itensEditorEventArgs);

@@ -178,12 +178,16 @@ namespace FPSind
 			foreach(Registro registro in e.Registros)
 			{
 				SindicatoBase o = (SindicatoBase) registro.Inicial;
-				// The record is found by its initial object, so the list entry is replaced only
-				// when that exact object is still present; otherwise nothing changes.
+				// The record is found by its initial object and replaced; a new union, which the
+				// list does not hold yet, is appended.
 				int i = lista.IndexOf(registro.Inicial);
 				if(i != -1)
 				{
 					lista[i] = registro.Editado;
+				}
+				else
+				{
+					lista.Add(registro.Editado);
 				}
 			}
 		}

@@ -3,13 +3,13 @@ using System.ComponentModel;
 namespace WK
 {
 	/// <summary>
-	/// Como um valor se aplica: uma porcentagem de uma base ou o próprio valor.
+	/// Como um valor se aplica: o próprio valor ou uma porcentagem de uma base.
 	/// </summary>
 	public enum TipoValor
 	{
-		[Description("Porcentagem")]
-		Porcentagem,
 		[Description("Valor")]
-		Base
+		Base,
+		[Description("Porcentagem")]
+		Porcentagem
 	}
 }

@@ -33,11 +33,11 @@ namespace ELDETEC.Radar
 			empresaAtual = empresa;
 			if (AbriuEmpresa != null)
 			{
-				AbriuEmpresa(null, new EmpresaEventArgs());
+				AbriuEmpresa(null, new EmpresaEventArgs(empresa));
 			}
 			if (InicializouEmpresa != null)
 			{
-				InicializouEmpresa(null, new EmpresaEventArgs());
+				InicializouEmpresa(null, new EmpresaEventArgs(empresa));
 			}
 		}
 	}

@@ -71,6 +71,20 @@ namespace ELDETEC.Xml
 			Grava(documento);
 		}
 
+		/// <summary>
+		/// Cópia do objeto, feita pela sua serialização.
+		/// </summary>
+		public static object Copia(object objeto)
+		{
+			XmlSerializer serializador = Serializador(objeto.GetType());
+			using (MemoryStream fluxo = new MemoryStream())
+			{
+				serializador.Serialize(fluxo, objeto);
+				fluxo.Position = 0;
+				return serializador.Deserialize(fluxo);
+			}
+		}
+
 		private XmlDocument Carrega()
 		{
 			XmlDocument documento = new XmlDocument();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
+using WK.Windows.Forms;
 
 namespace ELDETEC.Radar.Windows
 {
@@ -10,11 +11,10 @@ namespace ELDETEC.Radar.Windows
 	/// não existe é apagado) e RegistroChanged é disparado. Valor é a chave do registro, que é o
 	/// que se grava.
 	/// </summary>
-	public abstract class BaseRegistroTextBox : TextBox
+	public abstract class BaseRegistroTextBox : WKTextBox
 	{
 		private Label descricaoLabel;
 		private bool generoMasculino = true;
-		private bool numerico;
 		private IList objetosSelecionados;
 		private Button botaoEstendido;
 		private object chave;
@@ -35,12 +35,6 @@ namespace ELDETEC.Radar.Windows
 		{
 			get { return generoMasculino; }
 			set { generoMasculino = value; }
-		}
-
-		public bool Numerico
-		{
-			get { return numerico; }
-			set { numerico = value; }
 		}
 
 		/// <summary>
@@ -107,15 +101,6 @@ namespace ELDETEC.Radar.Windows
 		protected abstract string Codigo(object registro);
 
 		protected abstract string Descricao(object registro);
-
-		protected override void OnKeyPress(KeyPressEventArgs e)
-		{
-			if (numerico && !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
-			{
-				e.Handled = true;
-			}
-			base.OnKeyPress(e);
-		}
 
 		protected override void OnLeave(EventArgs e)
 		{

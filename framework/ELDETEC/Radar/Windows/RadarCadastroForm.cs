@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using WK.Windows;
@@ -11,8 +12,9 @@ namespace ELDETEC.Radar.Windows
 	/// Janela de cadastro do Radar: os menus, a barra de ferramentas e a de status com os comandos
 	/// padrão, a lista dos registros do Editor e o painel de dados (DataControlsParent) com OK e
 	/// Cancelar. A subclasse dá o editor, põe as colunas em wkGrid e os controles em dataPanel, e
-	/// os liga a formDataBinder e formValidator. OK valida, grava com o TagGravacao e começa uma
-	/// inclusão; Cancelar fecha o programa.
+	/// os liga a formDataBinder e formValidator; as DataUserControl do painel recebem o binder e o
+	/// validador e são avisadas quando os registros são mostrados e recuperados. OK valida, grava
+	/// com o TagGravacao e começa uma inclusão; Cancelar fecha o programa.
 	/// </summary>
 	public class RadarCadastroForm : RadarDataForm
 	{
@@ -40,8 +42,22 @@ namespace ELDETEC.Radar.Windows
 			};
 			Editor = editor;
 			editor.StatusBar = radarStatusBar;
-			editor.MostraRegistros += delegate(object sender, RegistroEventArgs e) { MostraRegistro(e.Registros[0].Editado); };
-			editor.RecuperaRegistros += delegate(object sender, RegistroEventArgs e) { RecuperaRegistro(e.Registros[0].Editado); };
+			editor.MostraRegistros += delegate(object sender, RegistroEventArgs e)
+			{
+				formDataBinder.Mostra(e.Registros[0].Editado);
+				foreach (DataUserControl parte in PartesDosDados)
+				{
+					parte.OnMostraRegistros(e);
+				}
+			};
+			editor.RecuperaRegistros += delegate(object sender, RegistroEventArgs e)
+			{
+				formDataBinder.Recupera(e.Registros[0].Editado);
+				foreach (DataUserControl parte in PartesDosDados)
+				{
+					parte.OnRecuperaRegistros(e);
+				}
+			};
 			editor.RegistrosGravados += delegate { wkGrid.Reload(); };
 			RadarInstance.InicializouEmpresa += new EmpresaEventHandler(OnInicializouEmpresa);
 
@@ -71,6 +87,7 @@ namespace ELDETEC.Radar.Windows
 			cancelarButton.Location = new System.Drawing.Point(dataPanel.ClientSize.Width - 87, dataPanel.ClientSize.Height - 31);
 
 			radarToolBar.Appearance = ToolBarAppearance.Flat;
+			radarToolBar.ButtonSize = new System.Drawing.Size(16, 15);
 			radarStatusBar.ShowPanels = true;
 			radarToolBar.RadarCommandList = radarCommandList;
 			radarToolBar.FiltroToolBarButton.Visible = false;
@@ -120,20 +137,20 @@ namespace ELDETEC.Radar.Windows
 			get { return null; }
 		}
 
-		/// <summary>
-		/// Mostra o registro nos controles ligados a formDataBinder.
-		/// </summary>
-		protected virtual void MostraRegistro(object registro)
+		private DataUserControl[] PartesDosDados
 		{
-			formDataBinder.Mostra(registro);
-		}
-
-		/// <summary>
-		/// Escreve no registro os controles ligados a formDataBinder.
-		/// </summary>
-		protected virtual void RecuperaRegistro(object registro)
-		{
-			formDataBinder.Recupera(registro);
+			get
+			{
+				List<DataUserControl> partes = new List<DataUserControl>();
+				foreach (Control controle in dataPanel.Controls)
+				{
+					if (controle is DataUserControl)
+					{
+						partes.Add((DataUserControl)controle);
+					}
+				}
+				return partes.ToArray();
+			}
 		}
 
 		/// <summary>
@@ -152,6 +169,11 @@ namespace ELDETEC.Radar.Windows
 		protected override void OnLoad(EventArgs e)
 		{
 			base.OnLoad(e);
+			foreach (DataUserControl parte in PartesDosDados)
+			{
+				parte.SetDataBinder(formDataBinder, Editor.RegistroType.Name);
+				parte.SetFormValidator(formValidator);
+			}
 			wkGrid.Reload();
 			Editor.OnInclusao();
 		}

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.IO;
-using System.Xml.Serialization;
+using ELDETEC.Xml;
 using WK;
 using WK.Windows.Forms;
 
@@ -139,13 +138,7 @@ namespace ELDETEC.Radar.Windows
 			{
 				return clonavel.Clone();
 			}
-			XmlSerializer serializador = new XmlSerializer(objeto.GetType());
-			using (MemoryStream fluxo = new MemoryStream())
-			{
-				serializador.Serialize(fluxo, objeto);
-				fluxo.Position = 0;
-				return serializador.Deserialize(fluxo);
-			}
+			return XmlObjectCache.Copia(objeto);
 		}
 	}
 }

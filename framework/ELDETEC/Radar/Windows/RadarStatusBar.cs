@@ -17,7 +17,7 @@ namespace ELDETEC.Radar.Windows
 			Panels.AddRange(new StatusBarPanel[] { mensagemPanel, empresaPanel });
 		}
 
-		internal string Mensagem
+		public string Mensagem
 		{
 			get { return mensagemPanel.Text; }
 			set { mensagemPanel.Text = value != null ? value : string.Empty; }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
+using WK;
 using WK.Windows.Forms;
 
 namespace ELDETEC.Windows.Forms
@@ -10,7 +11,7 @@ namespace ELDETEC.Windows.Forms
 	/// Caixa que mostra os valores de um enumerado marcados pelo usuário numa lista, aberta com
 	/// um clique, F4 ou Alt+Seta para baixo. A lista oferece os membros cujos nomes estão em Filtro.
 	/// </summary>
-	public class BaseCheckableTextBox : TextBox
+	public class BaseCheckableTextBox : WKTextBox
 	{
 		private Type enumType;
 		private string[] filtro;
@@ -43,11 +44,25 @@ namespace ELDETEC.Windows.Forms
 		}
 
 		/// <summary>
-		/// Valores marcados pelo usuário, na ordem do enumerado.
+		/// Valores marcados, na ordem do enumerado.
 		/// </summary>
 		public object[] SelectedEnumValues
 		{
 			get { return selecionados.ToArray(); }
+			set
+			{
+				selecionados.Clear();
+				ArrayList descricoes = new ArrayList();
+				foreach (object valor in Enum.GetValues(enumType))
+				{
+					if (value != null && Array.IndexOf(value, valor) >= 0)
+					{
+						selecionados.Add(valor);
+						descricoes.Add(EnumHelper.GetDescricao((Enum)valor));
+					}
+				}
+				Text = descricoes.Count > 0 ? string.Join(", ", (string[])descricoes.ToArray(typeof(string))) : "(Nenhum)";
+			}
 		}
 
 		protected override void OnClick(EventArgs e)
@@ -103,14 +118,12 @@ namespace ELDETEC.Windows.Forms
 					return;
 				}
 
-				selecionados.Clear();
-				ArrayList descricoes = new ArrayList();
+				ArrayList marcados = new ArrayList();
 				foreach (ItemEnum item in lista.CheckedItems)
 				{
-					selecionados.Add(item.Valor);
-					descricoes.Add(item.ToString());
+					marcados.Add(item.Valor);
 				}
-				Text = descricoes.Count > 0 ? string.Join(", ", (string[])descricoes.ToArray(typeof(string))) : "(Nenhum)";
+				SelectedEnumValues = marcados.ToArray();
 			}
 		}
 	}

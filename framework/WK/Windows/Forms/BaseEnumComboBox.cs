@@ -5,7 +5,8 @@ namespace WK.Windows.Forms
 {
 	/// <summary>
 	/// Caixa de escolha de um valor de enumerado: lista "(Nenhum)" e as descrições dos membros,
-	/// menos os que Filtro nomeia, pelo nome ou pela descrição.
+	/// menos os que Filtro nomeia, pelo nome ou pela descrição. Num enumerado com um membro
+	/// Nenhum, "(Nenhum)" é esse membro.
 	/// </summary>
 	public class BaseEnumComboBox : ComboBox
 	{
@@ -33,14 +34,15 @@ namespace WK.Windows.Forms
 		}
 
 		/// <summary>
-		/// Valor escolhido; null com "(Nenhum)", que também é escolhido para um valor fora da lista.
+		/// Valor escolhido; com "(Nenhum)", o membro Nenhum ou, sem ele, null. "(Nenhum)" também é
+		/// escolhido para um valor fora da lista.
 		/// </summary>
 		public object ValorSelecionado
 		{
 			get
 			{
 				ItemEnum item = SelectedItem as ItemEnum;
-				return item != null ? item.Valor : null;
+				return item != null ? item.Valor : Nenhum;
 			}
 			set
 			{
@@ -56,6 +58,11 @@ namespace WK.Windows.Forms
 			}
 		}
 
+		private object Nenhum
+		{
+			get { return enumType != null && Enum.IsDefined(enumType, "Nenhum") ? Enum.Parse(enumType, "Nenhum") : null; }
+		}
+
 		private void CarregaItens()
 		{
 			Items.Clear();
@@ -66,7 +73,7 @@ namespace WK.Windows.Forms
 			Items.Add("(Nenhum)");
 			foreach (object valor in Enum.GetValues(enumType))
 			{
-				if (Array.IndexOf(filtro, valor.ToString()) < 0 && Array.IndexOf(filtro, EnumHelper.GetDescricao((Enum)valor)) < 0)
+				if (!valor.Equals(Nenhum) && Array.IndexOf(filtro, valor.ToString()) < 0 && Array.IndexOf(filtro, EnumHelper.GetDescricao((Enum)valor)) < 0)
 				{
 					Items.Add(new ItemEnum(valor));
 				}

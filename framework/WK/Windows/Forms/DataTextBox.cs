@@ -1,20 +1,33 @@
 using System;
 using System.Globalization;
-using System.Windows.Forms;
+using ELDETEC.Windows.Forms;
 
 namespace WK.Windows.Forms
 {
 	/// <summary>
-	/// Caixa de uma data dd/mm/aaaa; "00/00/0000" é a data vazia, DateTime.MinValue.
+	/// Caixa de uma data dd/mm/aaaa ou, com Tipo MesAno, de um mês mm/aaaa (o dia 1); zeros são a
+	/// data vazia, DateTime.MinValue.
 	/// </summary>
-	public class DataTextBox : TextBox
+	public class DataTextBox : WKTextBox
 	{
-		private const string Vazia = "00/00/0000";
-		private static readonly string[] formatos = { "dd/MM/yyyy", "d/M/yyyy", "ddMMyyyy" };
+		private static readonly string[] formatosData = { "dd/MM/yyyy", "d/M/yyyy", "ddMMyyyy" };
+		private static readonly string[] formatosMesAno = { "MM/yyyy", "M/yyyy", "MMyyyy" };
+		private TipoDataTextBox tipo;
 
 		public DataTextBox()
 		{
-			Text = Vazia;
+			Data = DateTime.MinValue;
+		}
+
+		public TipoDataTextBox Tipo
+		{
+			get { return tipo; }
+			set
+			{
+				DateTime data = Data;
+				tipo = value;
+				Data = data;
+			}
 		}
 
 		/// <summary>
@@ -25,9 +38,19 @@ namespace WK.Windows.Forms
 			get
 			{
 				DateTime data;
-				return DateTime.TryParseExact(Text, formatos, CultureInfo.InvariantCulture, DateTimeStyles.None, out data) ? data : DateTime.MinValue;
+				return DateTime.TryParseExact(Text, tipo == TipoDataTextBox.MesAno ? formatosMesAno : formatosData, CultureInfo.InvariantCulture, DateTimeStyles.None, out data) ? data : DateTime.MinValue;
 			}
-			set { Text = value == DateTime.MinValue ? Vazia : value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture); }
+			set
+			{
+				if (tipo == TipoDataTextBox.MesAno)
+				{
+					Text = value == DateTime.MinValue ? "00/0000" : value.ToString("MM/yyyy", CultureInfo.InvariantCulture);
+				}
+				else
+				{
+					Text = value == DateTime.MinValue ? "00/00/0000" : value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+				}
+			}
 		}
 
 		protected override void OnLeave(EventArgs e)

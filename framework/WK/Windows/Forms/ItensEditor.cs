@@ -81,6 +81,15 @@ namespace WK.Windows.Forms
 
 		public event ItensEditorEventHandler Acao;
 
+		public ItensEditor()
+		{
+		}
+
+		public ItensEditor(Type tipoDadoEdicao)
+		{
+			this.tipoDadoEdicao = tipoDadoEdicao;
+		}
+
 		public Type TipoDadoEdicao
 		{
 			get { return tipoDadoEdicao; }

@@ -14,7 +14,7 @@ namespace WK.Windows.Forms
 		}
 
 		/// <summary>
-		/// Linhas escolhidas; a primeira linha de dados é a 1.
+		/// Posições, na lista do grid, dos objetos das linhas escolhidas; o primeiro é o 1.
 		/// </summary>
 		public int[] SelectedRows
 		{

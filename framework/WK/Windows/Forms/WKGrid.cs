@@ -22,6 +22,7 @@ namespace WK.Windows.Forms
 		private RadarRegistroEditor editor;
 		private List<object> linhas = new List<object>();
 		private bool carregando;
+		private bool canSort;
 
 		public event LoadCellStyleEventHandler LoadCellStyle;
 		public event RowSelectionChangedEventHandler RowSelectionChanged;
@@ -45,6 +46,15 @@ namespace WK.Windows.Forms
 		public WKGridColumnCollection Columns
 		{
 			get { return columns; }
+		}
+
+		/// <summary>
+		/// Se um clique no título de uma coluna ordena as linhas.
+		/// </summary>
+		public bool CanSort
+		{
+			get { return canSort; }
+			set { canSort = value; }
 		}
 
 		/// <summary>
@@ -101,6 +111,7 @@ namespace WK.Windows.Forms
 				for (int i = 0; i < linhas.Count; i++)
 				{
 					int indice = gridControl.Rows.Add();
+					gridControl.Rows[indice].Tag = linhas[i];
 					for (int j = 0; j < columns.Count; j++)
 					{
 						GridStyleInfo estilo = new GridStyleInfo();
@@ -147,7 +158,7 @@ namespace WK.Windows.Forms
 				DataGridViewTextBoxColumn gridColumn = new DataGridViewTextBoxColumn();
 				gridColumn.HeaderText = coluna.Text;
 				gridColumn.Width = coluna.DefaultWidth;
-				gridColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
+				gridColumn.SortMode = canSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
 				gridColumn.DefaultCellStyle.Alignment = coluna.HorizontalAlignment == GridHorizontalAlignment.Right ? DataGridViewContentAlignment.MiddleRight
 					: coluna.HorizontalAlignment == GridHorizontalAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
 				gridControl.Columns.Add(gridColumn);
@@ -156,12 +167,16 @@ namespace WK.Windows.Forms
 
 		private static string TextoDaPropriedade(object objeto, string propriedade)
 		{
-			if (string.IsNullOrEmpty(propriedade) || objeto == null)
+			if (string.IsNullOrEmpty(propriedade))
 			{
 				return string.Empty;
 			}
-			PropertyInfo info = objeto.GetType().GetProperty(propriedade);
-			object valor = info != null ? info.GetValue(objeto, null) : null;
+			object valor = objeto;
+			foreach (string parte in propriedade.Split('.'))
+			{
+				PropertyInfo info = valor != null ? valor.GetType().GetProperty(parte) : null;
+				valor = info != null ? info.GetValue(valor, null) : null;
+			}
 			if (valor is Enum)
 			{
 				return EnumHelper.GetDescricao((Enum)valor);
@@ -182,7 +197,7 @@ namespace WK.Windows.Forms
 			List<int> escolhidas = new List<int>();
 			foreach (DataGridViewRow linha in gridControl.SelectedRows)
 			{
-				escolhidas.Add(linha.Index + 1);
+				escolhidas.Add(linhas.IndexOf(linha.Tag) + 1);
 			}
 			escolhidas.Sort();
 			return escolhidas.ToArray();

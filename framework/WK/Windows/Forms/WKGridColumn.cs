@@ -4,8 +4,9 @@ using Syncfusion.Windows.Forms.Grid;
 namespace WK.Windows.Forms
 {
 	/// <summary>
-	/// Coluna de um WKGrid: mostra a propriedade MappingName dos objetos da lista; sem ela, o
-	/// texto que o tratador de LoadCellStyle dá à célula.
+	/// Coluna de um WKGrid: mostra a propriedade MappingName (um caminho como
+	/// "Estabilidade.QtdeDias") dos objetos da lista; sem ela, o texto que o tratador de
+	/// LoadCellStyle dá à célula.
 	/// </summary>
 	public class WKGridColumn : Component
 	{
@@ -13,6 +14,17 @@ namespace WK.Windows.Forms
 		private string text;
 		private int defaultWidth = 100;
 		private GridHorizontalAlignment horizontalAlignment = GridHorizontalAlignment.Left;
+
+		public WKGridColumn()
+		{
+		}
+
+		public WKGridColumn(string text, int defaultWidth, string mappingName)
+		{
+			this.text = text;
+			this.defaultWidth = defaultWidth;
+			this.mappingName = mappingName;
+		}
 
 		public string MappingName
 		{

@@ -6,13 +6,17 @@ namespace WK.Windows.Forms
 {
 	/// <summary>
 	/// Caixa de um valor decimal, escrito à brasileira com CasasDecimais casas e até
-	/// MaximoInteiros dígitos inteiros.
+	/// MaximoInteiros dígitos inteiros. Uma porcentagem (TipoValor) é mostrada com "%".
 	/// </summary>
-	public class WKValorTextBox : TextBox
+	public class WKValorTextBox : WKTextBox
 	{
 		private static readonly CultureInfo cultura = new CultureInfo("pt-BR");
 		private byte casasDecimais = 2;
-		private byte maximoInteiros = 14;
+		private short maximoInteiros = 14;
+		private OpcoesValorTextBox opcoes;
+		private TipoValor tipoValor;
+
+		public event EventHandler TipoValorChanged;
 
 		public WKValorTextBox()
 		{
@@ -29,10 +33,36 @@ namespace WK.Windows.Forms
 			}
 		}
 
-		public byte MaximoInteiros
+		public short MaximoInteiros
 		{
 			get { return maximoInteiros; }
 			set { maximoInteiros = value; }
+		}
+
+		public OpcoesValorTextBox Opcoes
+		{
+			get { return opcoes; }
+			set
+			{
+				opcoes = value;
+				Valor = Valor;
+			}
+		}
+
+		public TipoValor TipoValor
+		{
+			get { return tipoValor; }
+			set
+			{
+				decimal valor = Valor;
+				bool mudou = tipoValor != value;
+				tipoValor = value;
+				Valor = valor;
+				if (mudou && TipoValorChanged != null)
+				{
+					TipoValorChanged(this, EventArgs.Empty);
+				}
+			}
 		}
 
 		/// <summary>
@@ -43,14 +73,29 @@ namespace WK.Windows.Forms
 			get
 			{
 				decimal valor;
-				return decimal.TryParse(Text, NumberStyles.Number, cultura, out valor) ? valor : 0;
+				string texto = Text.Replace("R$", string.Empty).Replace("%", string.Empty).Trim();
+				return decimal.TryParse(texto, NumberStyles.Number, cultura, out valor) ? valor : 0;
 			}
-			set { Text = Math.Round(value, casasDecimais).ToString("N" + casasDecimais, cultura); }
+			set
+			{
+				string texto = Math.Round(value, casasDecimais).ToString("N" + casasDecimais, cultura);
+				if ((opcoes & OpcoesValorTextBox.StandardCurrencyValue) != 0)
+				{
+					texto = "R$ " + texto;
+				}
+				Text = tipoValor == TipoValor.Porcentagem ? texto + " %" : texto;
+			}
 		}
 
 		protected override void OnKeyPress(KeyPressEventArgs e)
 		{
-			if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar) && e.KeyChar != ',' && e.KeyChar != '.' && e.KeyChar != '-')
+			if (e.KeyChar == '%' && (opcoes & OpcoesValorTextBox.Valor) != 0)
+			{
+				TipoValor = tipoValor == TipoValor.Porcentagem ? TipoValor.Base : TipoValor.Porcentagem;
+				e.Handled = true;
+			}
+			else if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar) && e.KeyChar != ',' && e.KeyChar != '.'
+				&& (e.KeyChar != '-' || (opcoes & OpcoesValorTextBox.DecimaisNegativo) == 0))
 			{
 				e.Handled = true;
 			}

@@ -8,7 +8,7 @@ namespace ELDETEC.Radar.Folha.Objetos
 	public enum TipoEventoProvisao
 	{
 		[Description("Nenhuma")]
-		Nenhuma,
+		Nenhum,
 		[Description("Férias")]
 		Ferias,
 		[Description("13º salário")]

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using ELDETEC.Radar;
 
 namespace WK.Windows.Forms.Validators
 {
@@ -10,6 +11,16 @@ namespace WK.Windows.Forms.Validators
 	public class FormValidator : Component
 	{
 		private List<BaseValidator> validators = new List<BaseValidator>();
+		private Modulo modulo;
+
+		/// <summary>
+		/// Módulo dos controles validados.
+		/// </summary>
+		public Modulo Modulo
+		{
+			get { return modulo; }
+			set { modulo = value; }
+		}
 
 		public List<BaseValidator> Validators
 		{
@@ -40,15 +51,14 @@ namespace WK.Windows.Forms.Validators
 					{
 						System.Windows.Forms.MessageBox.Show(janela, validator.ErrorMessage);
 					}
-					for (Control pai = controle.Parent; pai != null; pai = pai.Parent)
+					if (janela is DataForm)
 					{
-						TabPage aba = pai as TabPage;
-						if (aba != null && aba.Parent is TabControl)
-						{
-							((TabControl)aba.Parent).SelectedTab = aba;
-						}
+						((DataForm)janela).SetFocusIn(controle);
 					}
-					controle.Focus();
+					else
+					{
+						controle.Focus();
+					}
 					return false;
 				}
 				return true;

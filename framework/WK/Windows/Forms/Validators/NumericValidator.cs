@@ -4,11 +4,16 @@ namespace WK.Windows.Forms.Validators
 {
 	public enum NumericDataType
 	{
-		UnsignedInteger
+		UnsignedInteger,
+		Int16,
+		Int32,
+		LongInteger,
+		Currency
 	}
 
 	/// <summary>
-	/// O texto do controle, quando há um, precisa ser um número do tipo, entre MinValue e MaxValue.
+	/// O texto do controle, quando há um, precisa ser um número do tipo, entre MinValue e MaxValue
+	/// (escritos à brasileira).
 	/// </summary>
 	public class NumericValidator : BaseValidator
 	{
@@ -45,13 +50,19 @@ namespace WK.Windows.Forms.Validators
 				}
 				decimal valor;
 				if (!decimal.TryParse(texto, NumberStyles.Number, new CultureInfo("pt-BR"), out valor)
-					|| (numericDataType == NumericDataType.UnsignedInteger && (valor < 0 || valor != decimal.Truncate(valor))))
+					|| (numericDataType != NumericDataType.Currency && valor != decimal.Truncate(valor))
+					|| (numericDataType == NumericDataType.UnsignedInteger && valor < 0))
 				{
 					return false;
 				}
-				return (string.IsNullOrEmpty(minValue) || valor >= decimal.Parse(minValue, CultureInfo.InvariantCulture))
-					&& (string.IsNullOrEmpty(maxValue) || valor <= decimal.Parse(maxValue, CultureInfo.InvariantCulture));
+				return (string.IsNullOrEmpty(minValue) || valor >= Limite(minValue))
+					&& (string.IsNullOrEmpty(maxValue) || valor <= Limite(maxValue));
 			}
+		}
+
+		private static decimal Limite(string texto)
+		{
+			return decimal.Parse(texto, NumberStyles.Number, new CultureInfo("pt-BR"));
 		}
 	}
 }

@@ -1,0 +1,9 @@
+namespace ELDETEC.Radar.Folha.Objetos
+{
+	/// <summary>
+	/// Adicional de insalubridade.
+	/// </summary>
+	public class AdicionalInsalubridade : ClausulaAdicional
+	{
+	}
+}

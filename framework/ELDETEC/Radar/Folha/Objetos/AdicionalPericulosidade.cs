@@ -1,0 +1,9 @@
+namespace ELDETEC.Radar.Folha.Objetos
+{
+	/// <summary>
+	/// Adicional de periculosidade.
+	/// </summary>
+	public class AdicionalPericulosidade : ClausulaAdicional
+	{
+	}
+}
