@@ -301,16 +301,16 @@ namespace FPSind
 			this.Text = string.Format("Cláusulas{0}{1}", sindicato, convencao);
 
 			// The live object is the caller's own instance, exposed again through
-			// NewConvencaoColetiva; every grid and field below edits it in place, so cancelling
-			// leaves it changed unless the caller restores from the clone.
+			// NewConvencaoColetiva; every grid and field below edits it in place, and Cancelar
+			// restores its clauses from the clone.
 			this.newConvencaoColetiva = convencaoColetiva;
 			// The untouched clone is the baseline that edits to the live object are compared
 			// against; it must be taken here, before any grid or editor is bound to the live
 			// object, or it would pick up edits.
 			this.oldConvencaoColetiva = ((ICloneable)convencaoColetiva).Clone() as ConvencaoColetiva; 
 
-			// The percentages and flags are copied onto the controls once here; nothing in this
-			// file writes them back to the agreement.
+			// The percentages and flags are copied onto the controls once here; OK writes them
+			// back to the agreement.
 			adto13ValorTextBox.Valor = newConvencaoColetiva.PercentualAdiantamento13;
 			adtoSalarialValorTextBox.Valor = newConvencaoColetiva.PercentualAdiantamentoSalarial;
 			adiantar13SalarioCheckBox.Checked = newConvencaoColetiva.Adiantar13Salario;
@@ -336,13 +336,10 @@ namespace FPSind
 			reajusteSalarialItensEditor.Grid = this.reajustesGrid;
             reajusteSalarialItensEditor.Acao+=new ItensEditorEventHandler(reajusteSalarialItensEditor_Acao);			
 
-			// Here OnInclusao runs before the buttons are assigned, while every other editor gets
-			// its buttons first; if OnInclusao sets button state, these three buttons may not
-			// receive it.
-			reajusteSalarialItensEditor.OnInclusao();
 			reajusteSalarialItensEditor.AdicionarButton = adicionarReajusteButton;
 			reajusteSalarialItensEditor.AlterarButton = alterarReajusteButton;
 			reajusteSalarialItensEditor.RemoverButton = removerReajusteButton;
+			reajusteSalarialItensEditor.OnInclusao();
 			
 
 			pisoGrid.DataSource =  newConvencaoColetiva.GetClausulas(TipoClausulaConvencao.PisoSalarial);
@@ -497,49 +494,533 @@ namespace FPSind
 			}
 		}
 
-		private void CancelarButton_Click(object sender, EventArgs e) { }
-		private void adicionaisCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e) { }
-		private void adicionaisGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
-		private void adicionaisItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
-		private void adicionaisTabPage_Enter(object sender, EventArgs e) { }
-		private void adicionalTextBox_RegistroChanged(object sender, EventArgs e) { }
-		private void avisoPrevioGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
-		private void avisoPrevioItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
-		private void avisoPrevioTabPage_Enter(object sender, EventArgs e) { }
-		private void descontoGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
-		private void descontoItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
-		private void descontoMesesCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e) { }
-		private void descontosTabPage_Enter(object sender, EventArgs e) { }
-		private void diversosGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
-		private void diversosItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
-		private void diversosTabPage_Enter(object sender, EventArgs e) { }
-		private void estabilidadeCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e) { }
-		private void estabilidadeGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
-		private void estabilidadeItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
-		private void estabilidadeTabPage_Enter(object sender, EventArgs e) { }
-		private void formaDescontoDiasRadioButton_CheckedChanged(object sender, EventArgs e) { }
-		private void formaDescontoValorRadioButton_CheckedChanged(object sender, EventArgs e) { }
-		private void indenizacaoItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
-		private void indenizacoesGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
-		private void indenizacoesTabPage_Enter(object sender, EventArgs e) { }
-		private void mediaEventoTextBox_RegistroChanged(object sender, EventArgs e) { }
-		private void mediaExistenteCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e) { }
-		private void mediasGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
-		private void mediasItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
-		private void mesesMaiorValorCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e) { }
-		private void mesesMediaCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e) { }
-		private void motivoRescisaoTextBox_RegistroChanged(object sender, EventArgs e) { }
-		private void okButton_Click(object sender, EventArgs e) { }
-		private void pisoGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e) { }
-		private void pisosItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
-		private void reajusteSalarialItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e) { }
-		private void salariosTabPage_Enter(object sender, EventArgs e) { }
-		private void tipoDiversosClausulaComboBox_SelectedIndexChanged(object sender, EventArgs e) { }
-		private void tipoMediaComboBox_SelectedIndexChanged(object sender, EventArgs e) { }
-		private void tipoPeriodoMediasComboBox_SelectedIndexChanged(object sender, EventArgs e) { }
-		private void valorAdicionalTextBox_TipoValorChanged(object sender, EventArgs e) { }
-		private void valorDescontoTextBox_TipoValorChanged(object sender, EventArgs e) { }
-		private void valorIndenizacaoValorTextBox_TipoValorChanged(object sender, EventArgs e) { }
+		/// <summary>
+		/// Ação comum dos editores das cláusulas: a cláusula vai para os controles da aba e volta
+		/// pelo binder; é incluída ou alterada na convenção quando o validador da aba aceita, e
+		/// removida pelo código.
+		/// </summary>
+		private void AcaoClausula(ItensEditorEventArgs e, ItensEditor editor, FormDataBinder binder, FormValidator validador, WKGrid grid, TipoClausulaConvencao tipo, Control primeiro)
+		{
+			ClausulaConvencao clausula = (ClausulaConvencao)e.ObjetoEmEdicao;
+			switch (e.Acao)
+			{
+				case TipoAcaoItensEditor.MostraEditor:
+					if (binder != null)
+						binder.Mostra(clausula);
+					if (e.ControleOrigem is Button)
+						SetFocusIn(primeiro);
+					break;
+				case TipoAcaoItensEditor.RecuperaEditor:
+					if (binder != null)
+						binder.Recupera(clausula);
+					break;
+				case TipoAcaoItensEditor.IncluiItem:
+				case TipoAcaoItensEditor.AlteraItem:
+					if (validador != null && !validador.IsValid)
+						return;
+					if (e.ItemIndex == -1)
+						newConvencaoColetiva.AdicionaClausula(clausula);
+					else
+						newConvencaoColetiva.AtualizaClausula(clausula);
+					RecarregaClausulas(editor, grid, tipo);
+					break;
+				case TipoAcaoItensEditor.RemoveItem:
+					newConvencaoColetiva.RemoveClausula(clausula.Codigo);
+					RecarregaClausulas(editor, grid, tipo);
+					break;
+			}
+		}
+
+		private void RecarregaClausulas(ItensEditor editor, WKGrid grid, TipoClausulaConvencao tipo)
+		{
+			grid.DataSource = newConvencaoColetiva.GetClausulas(tipo);
+			grid.Reload();
+			grid.GridControl.ScrollCellInView(grid.RowCount, 1);
+			editor.OnInclusao();
+		}
+
+		/// <summary>
+		/// Descrições das regras de incidência da cláusula, para a coluna Incidências.
+		/// </summary>
+		private static string Incidencias(object clausula)
+		{
+			ClausulaComIncidencia comIncidencia = clausula as ClausulaComIncidencia;
+			if (comIncidencia == null)
+				return string.Empty;
+			string[] descricoes = new string[comIncidencia.Incidencias.Count];
+			for (int i = 0; i < descricoes.Length; i++)
+				descricoes[i] = comIncidencia.Incidencias[i].DescricaoIncidencia;
+			return string.Join("; ", descricoes);
+		}
+
+		private static bool Validacao(CustomValidationEventHandler validacao)
+		{
+			CustomValidationEventArgs e = new CustomValidationEventArgs();
+			validacao(null, e);
+			return e.IsValid;
+		}
+
+		private void reajusteSalarialItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e)
+		{
+			AcaoClausula(e, reajusteSalarialItensEditor, reajustesFormDataBinder, reajusteFormValidator, reajustesGrid, TipoClausulaConvencao.ReajusteSalarial, admitidosAteDataTextBox);
+		}
+
+		private void pisosItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e)
+		{
+			ClausulaPisoSalarial piso = (ClausulaPisoSalarial)e.ObjetoEmEdicao;
+			if (e.Acao == TipoAcaoItensEditor.MostraEditor)
+				incidenciasUserControl.SetIncidencias(piso.Incidencias);
+			else if (e.Acao == TipoAcaoItensEditor.RecuperaEditor)
+				piso.Incidencias = incidenciasUserControl.GetIncidencias();
+			AcaoClausula(e, pisosItensEditor, pisoFormDataBinder, pisoFormValidator, pisoGrid, TipoClausulaConvencao.PisoSalarial, pisoValorTextBox);
+		}
+
+		private void pisoGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e)
+		{
+			if (e.Column == incidenciaGridColumn)
+				e.Style.Text = Incidencias(e.DataSource);
+		}
+
+		/// <summary>
+		/// O painel do tipo do adicional escolhido edita a cláusula desse tipo; o valor, o teto e
+		/// as bases são comuns a todos.
+		/// </summary>
+		private void adicionaisItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e)
+		{
+			ClausulaAdicional clausula = (ClausulaAdicional)e.ObjetoEmEdicao;
+			IUserControlBindable painel = adicionalControl as IUserControlBindable;
+			switch (e.Acao)
+			{
+				case TipoAcaoItensEditor.MostraEditor:
+					adicionaisFormDataBinder.Mostra(clausula);
+					valorAdicionalTextBox.TipoValor = clausula.TipoValor;
+					MostraPainelAdicional(clausula.TipoAdicional);
+					if (adicionalControl != null)
+						((IUserControlBindable)adicionalControl).ClausulaEditada = clausula.GetType() == ((IUserControlBindable)adicionalControl).TipoClausula ? clausula : ((IUserControlBindable)adicionalControl).ClausulaEditada;
+					basesCalculoUserControl.SetBasesCalculo(clausula.BasesCalculo);
+					if (e.ControleOrigem is Button)
+						SetFocusIn(adicionalTextBox);
+					return;
+				case TipoAcaoItensEditor.RecuperaEditor:
+					ClausulaAdicional editada = painel != null ? (ClausulaAdicional)painel.ClausulaEditada : clausula;
+					editada.Codigo = clausula.Codigo;
+					editada.Incidencias = clausula.Incidencias;
+					editada.TipoValor = valorAdicionalTextBox.TipoValor;
+					editada.TipoAdicional = adicionalTextBox.AdicionalSelecionado != null ? adicionalTextBox.AdicionalSelecionado.TipoAdicional : TipoAdicional.Nenhum;
+					editada.BasesCalculo = basesCalculoUserControl.Enabled ? basesCalculoUserControl.GetBasesCalculo() : null;
+					adicionaisFormDataBinder.Recupera(editada);
+					// O painel aplica de novo as suas regras, como a do noturno, que é sempre um valor.
+					e.ObjetoEmEdicao = painel != null ? painel.ClausulaEditada : editada;
+					return;
+				case TipoAcaoItensEditor.IncluiItem:
+				case TipoAcaoItensEditor.AlteraItem:
+					if (!Validacao(adicionaisCustomValidator_CustomValidation))
+						return;
+					break;
+			}
+			AcaoClausula(e, adicionaisItensEditor, null, adicionaisFormValidator, adicionaisGrid, TipoClausulaConvencao.Periculosidade, adicionalTextBox);
+		}
+
+		/// <summary>
+		/// Põe em adicionalControl o painel do tipo de adicional; os tipos sem painel não têm um.
+		/// </summary>
+		private void MostraPainelAdicional(TipoAdicional tipo)
+		{
+			UserControl painel = null;
+			switch (tipo)
+			{
+				case TipoAdicional.Insalubridade: painel = new AdicionalInsalubridadeUserControl(); break;
+				case TipoAdicional.Periculosidade: painel = new AdicionalPericulosidadeUserControl(); break;
+				case TipoAdicional.QuebraCaixa: painel = new AdicionalQuebraCaixaUserControl(); break;
+				case TipoAdicional.Noturno: painel = new AdicionalNoturnoUserControl(); break;
+				case TipoAdicional.AuxilioCreche: painel = new AdicionalAuxilioCrecheUserControl(); break;
+				case TipoAdicional.Anuidade: painel = new AdicionalAnuidadeUserControl(); break;
+			}
+			if (adicionalControl != null && painel != null && adicionalControl.GetType() == painel.GetType())
+				return;
+			if (adicionalControl != null)
+			{
+				adicionaisTabPage.Controls.Remove(adicionalControl);
+				adicionalControl.Dispose();
+			}
+			adicionalControl = painel;
+			if (painel != null)
+			{
+				painel.Location = new System.Drawing.Point(8, basesCalculoUserControl.Bottom + 6);
+				adicionaisTabPage.Controls.Add(painel);
+			}
+		}
+
+		private void adicionalTextBox_RegistroChanged(object sender, EventArgs e)
+		{
+			MostraPainelAdicional(adicionalTextBox.AdicionalSelecionado != null ? adicionalTextBox.AdicionalSelecionado.TipoAdicional : TipoAdicional.Nenhum);
+		}
+
+		/// <summary>
+		/// Um adicional em porcentagem se calcula sobre bases.
+		/// </summary>
+		private void valorAdicionalTextBox_TipoValorChanged(object sender, EventArgs e)
+		{
+			basesCalculoUserControl.Enabled = valorAdicionalTextBox.TipoValor == WK.TipoValor.Porcentagem;
+		}
+
+		private void adicionaisCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e)
+		{
+			if (adicionalTextBox.IdAdicional == 0)
+			{
+				MessageBox("O adicional não foi informado");
+				SetFocusIn(adicionalTextBox);
+				e.IsValid = false;
+			}
+			else
+				e.IsValid = adicionalControl == null || ((IUserControlBindable)adicionalControl).ValidaControles();
+		}
+
+		private void adicionaisGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e)
+		{
+			if (e.Column == tipoValorAdicionaisGridColumn)
+				e.Style.Text = WK.EnumHelper.GetDescricao(((ClausulaAdicional)e.DataSource).TipoValor);
+			else if (e.Column == incidenciasAdicionaisGridColumn)
+				e.Style.Text = Incidencias(e.DataSource);
+		}
+
+		private void mediasItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e)
+		{
+			AcaoClausula(e, mediasItensEditor, mediasFormDataBinder, mediasFormValidator, mediasGrid, TipoClausulaConvencao.HoraExtraFixa, mediaEventoTextBox);
+			if (e.Acao == TipoAcaoItensEditor.MostraEditor)
+				mediaEventoTextBox_RegistroChanged(sender, e);
+		}
+
+		/// <summary>
+		/// O tipo e o valor da média escolhida aparecem ao lado, para consulta.
+		/// </summary>
+		private void mediaEventoTextBox_RegistroChanged(object sender, EventArgs e)
+		{
+			MediaEvento media = mediaEventoTextBox.ObjetosSelecionados != null ? (MediaEvento)mediaEventoTextBox.ObjetosSelecionados[0] : null;
+			tipoMediaComboBox.ValorSelecionado = media != null ? (object)media.TipoMedia : null;
+			tipoValorMediaComboBox.ValorSelecionado = media != null ? (object)media.TipoValorEvento : null;
+		}
+
+		/// <summary>
+		/// Uma média de férias, de 13º ou de rescisão se paga nesse mesmo período.
+		/// </summary>
+		private void tipoMediaComboBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			object tipo = tipoMediaComboBox.ValorSelecionado;
+			if (TipoMedia.Ferias.Equals(tipo))
+				tipoPeriodoMediasComboBox.ValorSelecionado = TipoPeriodoMedias.Ferias;
+			else if (TipoMedia.DecimoTerceiroSalario.Equals(tipo))
+				tipoPeriodoMediasComboBox.ValorSelecionado = TipoPeriodoMedias.DecimoTerceiroSalario;
+			else if (TipoMedia.Rescisao.Equals(tipo))
+				tipoPeriodoMediasComboBox.ValorSelecionado = TipoPeriodoMedias.Rescisao;
+		}
+
+		/// <summary>
+		/// Os meses da média só valem com um período escolhido.
+		/// </summary>
+		private void tipoPeriodoMediasComboBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			bool periodo = !TipoPeriodoMedias.Nenhum.Equals(tipoPeriodoMediasComboBox.ValorSelecionado);
+			mesesPeriodoTextBox.Enabled = mesesMaiorValorTextBox.Enabled = mesesMediaTextBox.Enabled = mesCalculoCheckBox.Enabled = periodo;
+		}
+
+		private void mediaExistenteCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e)
+		{
+			e.IsValid = mediaEventoTextBox.ObjetosSelecionados != null;
+			mediaExistenteCustomValidator.ErrorMessage = "Média não cadastrada.";
+		}
+
+		private void mesesMaiorValorCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e)
+		{
+			e.IsValid = WK.Conversao.ParaUshort(mesesMaiorValorTextBox.Text) <= WK.Conversao.ParaUshort(mesesPeriodoTextBox.Text);
+			mesesMaiorValorCustomValidator.ErrorMessage = "Meses maior valor não pode passar dos meses do período.";
+		}
+
+		private void mesesMediaCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e)
+		{
+			e.IsValid = WK.Conversao.ParaUshort(mesesMediaTextBox.Text) <= WK.Conversao.ParaUshort(mesesPeriodoTextBox.Text);
+			mesesMediaCustomValidator.ErrorMessage = "Meses média não pode passar dos meses do período.";
+		}
+
+		private void mediasGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e)
+		{
+			MediaEvento media = MediaBiz.Le(((ClausulaMedias)e.DataSource).IdMediaEvento);
+			if (media == null)
+				e.Style.Text = e.Column == descricaoMediaGridColumn ? "Média não encontrada" : e.Style.Text;
+			else if (e.Column == codigoMediaGridColumn)
+				e.Style.Text = media.Codigo.ToString();
+			else if (e.Column == descricaoMediaGridColumn)
+				e.Style.Text = media.Descricao;
+			else if (e.Column == tipoMediaGridColumn)
+				e.Style.Text = WK.EnumHelper.GetDescricao(media.TipoMedia);
+			else if (e.Column == valorMediaGridColumn)
+				e.Style.Text = WK.EnumHelper.GetDescricao(media.TipoValorEvento);
+		}
+
+		private void indenizacaoItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e)
+		{
+			IndenizacaoAcidenteTrabalho indenizacao = (IndenizacaoAcidenteTrabalho)e.ObjetoEmEdicao;
+			if (e.Acao == TipoAcaoItensEditor.MostraEditor)
+			{
+				valorIndenizacaoValorTextBox.TipoValor = indenizacao.TipoValor;
+				valorIndenizacaoValorTextBox.Valor = indenizacao.Valor;
+				tipoValorBaseComboBox.ValorSelecionado = indenizacao.BaseCalculo;
+				fatorIndenizacaoTextBox.Text = indenizacao.FatorIndenizacao != 0 ? indenizacao.FatorIndenizacao.ToString() : string.Empty;
+			}
+			else if (e.Acao == TipoAcaoItensEditor.RecuperaEditor)
+			{
+				indenizacao.TipoValor = valorIndenizacaoValorTextBox.TipoValor;
+				indenizacao.Valor = valorIndenizacaoValorTextBox.Valor;
+				indenizacao.BaseCalculo = (TipoValorBase)tipoValorBaseComboBox.ValorSelecionado;
+				indenizacao.FatorIndenizacao = WK.Conversao.ParaUshort(fatorIndenizacaoTextBox.Text);
+			}
+			AcaoClausula(e, indenizacaoItensEditor, indenizacoesFormDataBinder, indenizacoesFormValidator, indenizacoesGrid, TipoClausulaConvencao.Indenizacao, motivoRescisaoTextBox);
+			if (e.Acao == TipoAcaoItensEditor.MostraEditor)
+				motivoRescisaoTextBox_RegistroChanged(sender, e);
+		}
+
+		/// <summary>
+		/// Com o motivo escolhido aparecem os campos do valor da indenização.
+		/// </summary>
+		private void motivoRescisaoTextBox_RegistroChanged(object sender, EventArgs e)
+		{
+			indenizacaoValorPanel.Visible = motivoRescisaoTextBox.ObjetosSelecionados != null;
+			valorIndenizacaoValorTextBox_TipoValorChanged(sender, e);
+		}
+
+		/// <summary>
+		/// Uma indenização em porcentagem pede a base e o fator; em valor, não.
+		/// </summary>
+		private void valorIndenizacaoValorTextBox_TipoValorChanged(object sender, EventArgs e)
+		{
+			bool porcentagem = valorIndenizacaoValorTextBox.TipoValor == WK.TipoValor.Porcentagem;
+			tipoValorBaseComboBox.Enabled = fatorIndenizacaoTextBox.Enabled = porcentagem;
+			indenizacaoValorBaseCompareValidator.Enabled = indenizacaoFatorNumericValidator.Enabled = porcentagem;
+		}
+
+		private void indenizacoesGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e)
+		{
+			ushort codigo = ((IndenizacaoAcidenteTrabalho)e.DataSource).CodigoMotivoRescisao;
+			if (e.Column == motivoIndenizacaoGridColumn)
+			{
+				MotivoRescisao motivo = Array.Find(rescisaoBiz.BuscaMotivos(), delegate(MotivoRescisao m) { return m.Codigo == codigo; });
+				e.Style.Text = motivo != null ? motivo.Codigo + " - " + motivo.Descricao : codigo.ToString();
+			}
+			else if (e.Column == incidenciasIndenizacaoGridColumn)
+				e.Style.Text = Incidencias(e.DataSource);
+		}
+
+		private void estabilidadeItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e)
+		{
+			ClausulaEstabilidade estabilidade = (ClausulaEstabilidade)e.ObjetoEmEdicao;
+			if (e.Acao == TipoAcaoItensEditor.MostraEditor)
+				estabilidadeUserControl.Estabilidade = estabilidade.Estabilidade;
+			else if (e.Acao == TipoAcaoItensEditor.RecuperaEditor)
+				estabilidade.Estabilidade = estabilidadeUserControl.Estabilidade;
+			else if (e.Acao != TipoAcaoItensEditor.RemoveItem && !Validacao(estabilidadeCustomValidator_CustomValidation))
+				return;
+			AcaoClausula(e, estabilidadeItensEditor, estabilidadeFormDataBinder, estabilidadeFormValidator, estabilidadeGrid, TipoClausulaConvencao.Estabilidade, situacaoTextBox);
+		}
+
+		private void estabilidadeCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e)
+		{
+			e.IsValid = situacaoTextBox.Valor != null;
+			if (!e.IsValid)
+			{
+				MessageBox("Situação deve ser informada.");
+				SetFocusIn(situacaoTextBox);
+			}
+		}
+
+		private void estabilidadeGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e)
+		{
+			ClausulaEstabilidade estabilidade = (ClausulaEstabilidade)e.DataSource;
+			if (e.Column == situacaoGridColumn)
+			{
+				ELDETEC.Radar.Situacao situacao = Array.Find(new ELDETEC.Radar.Biz.SituacaoBiz(ELDETEC.Radar.RadarInstance.EmpresaAtual).Busca(), delegate(ELDETEC.Radar.Situacao s) { return s.Id == estabilidade.IdSituacao; });
+				e.Style.Text = situacao != null ? situacao.Descricao : estabilidade.IdSituacao.ToString();
+			}
+			else if (e.Column == tipoEstabilidadeGridColumn)
+				e.Style.Text = estabilidade.Estabilidade.QtdeDias + " " + WK.EnumHelper.GetDescricao(estabilidade.Estabilidade.TipoPeriodo);
+			else if (e.Column == incidenciasEstabilidadeGridColumn)
+				e.Style.Text = Incidencias(e.DataSource);
+		}
+
+		private void descontoItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e)
+		{
+			ClausulaDesconto desconto = (ClausulaDesconto)e.ObjetoEmEdicao;
+			if (e.Acao == TipoAcaoItensEditor.MostraEditor)
+			{
+				valorDescontoTextBox.TipoValor = desconto.TipoValor;
+				formaDescontoDiasRadioButton.Checked = desconto.DiasTrabalho > 0;
+				formaDescontoValorRadioButton.Checked = desconto.DiasTrabalho == 0;
+			}
+			AcaoClausula(e, descontoItensEditor, descontoFormDataBinder, descontoFormValidator, descontoGrid, TipoClausulaConvencao.Desconto, tipoDescontoClausulaComboBox);
+			if (e.Acao == TipoAcaoItensEditor.RecuperaEditor)
+			{
+				desconto.TipoValor = valorDescontoTextBox.TipoValor;
+				if (formaDescontoDiasRadioButton.Checked)
+					desconto.Desconto = 0;
+				else
+					desconto.DiasTrabalho = 0;
+			}
+		}
+
+		/// <summary>
+		/// O desconto é um valor (ou percentual sobre uma base) ou dias de trabalho; só os
+		/// campos e os validadores da forma escolhida valem.
+		/// </summary>
+		private void formaDescontoValorRadioButton_CheckedChanged(object sender, EventArgs e)
+		{
+			bool valor = formaDescontoValorRadioButton.Checked;
+			valorDescontoTextBox.Visible = descontoValorNumericValidator.Enabled = valor;
+			diasTrabalhoTextBox.Visible = descontoDiasNumericValidator.Enabled = descontoDiasExcedeNumericValidator.Enabled = !valor;
+			valorDescontoTextBox_TipoValorChanged(sender, e);
+		}
+
+		private void formaDescontoDiasRadioButton_CheckedChanged(object sender, EventArgs e)
+		{
+			formaDescontoValorRadioButton_CheckedChanged(sender, e);
+		}
+
+		/// <summary>
+		/// Um desconto em percentual pede a base de cálculo.
+		/// </summary>
+		private void valorDescontoTextBox_TipoValorChanged(object sender, EventArgs e)
+		{
+			bool comBase = formaDescontoValorRadioButton.Checked && valorDescontoTextBox.TipoValor == WK.TipoValor.Porcentagem;
+			descontoTipoValorBaseComboBox.Enabled = descontoBaseCalculoCompareValidator.Enabled = comBase;
+		}
+
+		private void descontoMesesCustomValidator_CustomValidation(object sender, WK.Windows.Forms.Validators.CustomValidationEventArgs e)
+		{
+			e.IsValid = mesesDescontoCheckableTextBox.MesesSelecionados.Length > 0;
+		}
+
+		private void descontoGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e)
+		{
+			if (e.Column == incidenciasDescontoGridColumn)
+				e.Style.Text = Incidencias(e.DataSource);
+		}
+
+		private void avisoPrevioItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e)
+		{
+			AcaoClausula(e, avisoPrevioItensEditor, avisoPrevioFormDataBinder, avisoPrevioFormValidator, avisoPrevioGrid, TipoClausulaConvencao.AvisoPrevio, tipoAvisoPrevioClausulaComboBox);
+		}
+
+		private void avisoPrevioGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e)
+		{
+			if (e.Column == incidenciasAvisoPrevioGridColumn)
+				e.Style.Text = Incidencias(e.DataSource);
+		}
+
+		/// <summary>
+		/// Diversos não tem binder nem validador: o tipo e a data da licença vão à mão.
+		/// </summary>
+		private void diversosItensEditor_Acao(object sender, WK.Windows.Forms.ItensEditorEventArgs e)
+		{
+			DiversosLicencaRemuneradaFerias diversos = (DiversosLicencaRemuneradaFerias)e.ObjetoEmEdicao;
+			if (e.Acao == TipoAcaoItensEditor.MostraEditor)
+			{
+				tipoDiversosClausulaComboBox.ValorSelecionado = diversos.TipoDiversos;
+				tipoDiversosClausulaComboBox_SelectedIndexChanged(sender, e);
+				if (diversosControl != null)
+					((DataTextBox)diversosControl.Controls[1]).Data = diversos.DataLicencaRemuneradaFerias;
+			}
+			else if (e.Acao == TipoAcaoItensEditor.RecuperaEditor)
+			{
+				diversos.TipoDiversos = (TipoDiversosClausula)tipoDiversosClausulaComboBox.ValorSelecionado;
+				diversos.DataLicencaRemuneradaFerias = diversosControl != null ? ((DataTextBox)diversosControl.Controls[1]).Data : DateTime.MinValue;
+			}
+			else if (e.Acao != TipoAcaoItensEditor.RemoveItem && diversos.TipoDiversos == TipoDiversosClausula.Nenhum)
+			{
+				MessageBox("Campo \"Tipo\" deve ser informado.");
+				SetFocusIn(tipoDiversosClausulaComboBox);
+				return;
+			}
+			AcaoClausula(e, diversosItensEditor, null, null, diversosGrid, TipoClausulaConvencao.DiversosFerias, tipoDiversosClausulaComboBox);
+		}
+
+		/// <summary>
+		/// A licença remunerada de férias pede a data da licença, num painel abaixo do tipo.
+		/// </summary>
+		private void tipoDiversosClausulaComboBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			bool licenca = TipoDiversosClausula.LicencaRemuneradaFerias.Equals(tipoDiversosClausulaComboBox.ValorSelecionado);
+			if (licenca == (diversosControl != null))
+				return;
+			if (diversosControl != null)
+			{
+				diversosGroupBox.Controls.Remove(diversosControl);
+				diversosControl.Dispose();
+				diversosControl = null;
+				return;
+			}
+			Label dataLabel = new Label();
+			dataLabel.Text = "Data da licença:";
+			dataLabel.Location = new System.Drawing.Point(0, 4);
+			dataLabel.AutoSize = true;
+			DataTextBox dataTextBox = new DataTextBox();
+			dataTextBox.Location = new System.Drawing.Point(100, 0);
+			dataTextBox.Width = 80;
+			diversosControl = new UserControl();
+			diversosControl.Controls.AddRange(new Control[] { dataLabel, dataTextBox });
+			diversosControl.Size = new System.Drawing.Size(200, 24);
+			diversosControl.Location = new System.Drawing.Point(tipoDiversosClausulaComboBox.Left, tipoDiversosClausulaComboBox.Bottom + 6);
+			diversosGroupBox.Controls.Add(diversosControl);
+		}
+
+		private void diversosGrid_LoadCellStyle(object sender, WK.Windows.Forms.LoadCellStyleEventArgs e)
+		{
+			DiversosLicencaRemuneradaFerias diversos = (DiversosLicencaRemuneradaFerias)e.DataSource;
+			if (e.Column == info1GridColumn)
+				e.Style.Text = WK.StringHelper.FormatDateTimeToString(diversos.DataLicencaRemuneradaFerias);
+			else if (e.Column == incidenciasDiversosGridColumn)
+				e.Style.Text = Incidencias(e.DataSource);
+		}
+
+		// Em cada aba, Enter inclui ou altera o item da aba.
+		private void salariosTabPage_Enter(object sender, EventArgs e) { AcceptButton = adicionarReajusteButton; }
+		private void adicionaisTabPage_Enter(object sender, EventArgs e) { AcceptButton = adicionarAdicionalButton; }
+		private void estabilidadeTabPage_Enter(object sender, EventArgs e) { AcceptButton = adicionarEstabilidadeButton; }
+		private void avisoPrevioTabPage_Enter(object sender, EventArgs e) { AcceptButton = adicionarAvisoPrevioButton; }
+		private void diversosTabPage_Enter(object sender, EventArgs e) { AcceptButton = adicionarDiversosButton; }
+
+		private void indenizacoesTabPage_Enter(object sender, EventArgs e)
+		{
+			AcceptButton = adicionarIndenizacaoButton;
+			valorIndenizacaoValorTextBox_TipoValorChanged(sender, e);
+		}
+
+		private void descontosTabPage_Enter(object sender, EventArgs e)
+		{
+			AcceptButton = adicionarDescontoButton;
+			formaDescontoValorRadioButton_CheckedChanged(sender, e);
+		}
+
+		/// <summary>
+		/// Os percentuais e as opções gerais voltam à convenção, que o chamador recebe em
+		/// NewConvencaoColetiva.
+		/// </summary>
+		private void okButton_Click(object sender, EventArgs e)
+		{
+			newConvencaoColetiva.PercentualAdiantamento13 = adto13ValorTextBox.Valor;
+			newConvencaoColetiva.PercentualAdiantamentoSalarial = adtoSalarialValorTextBox.Valor;
+			newConvencaoColetiva.Adiantar13Salario = adiantar13SalarioCheckBox.Checked;
+			newConvencaoColetiva.PercentualDSRComissionado = DSRComissionadoTextBox.Valor;
+			newConvencaoColetiva.PercentualAdicionalFerias = adicFeriasValorTextBox.Valor;
+			newConvencaoColetiva.ConsiderarHEComissionado = considerarHEComCheckBox.Checked;
+			newConvencaoColetiva.ConsiderarAvisoPrevioReavido13oFerias = considerarApuracaoCheckBox.Checked;
+		}
+
+		/// <summary>
+		/// As cláusulas foram editadas na própria convenção do chamador: voltam as de quando a
+		/// janela abriu.
+		/// </summary>
+		private void CancelarButton_Click(object sender, EventArgs e)
+		{
+			newConvencaoColetiva.Clausulas = oldConvencaoColetiva.Clausulas;
+		}
 
 		/// <summary>
 		/// Clean up any resources being used.

@@ -506,6 +506,7 @@ namespace FPSind
 		private Incidencia PegaValores()
 		{
 			Incidencia incidencia = null;
+			validador = null;
 			if(subControl is IncidenciaCargoUserControl)
 			{
 				// The items editor must know the concrete type being edited. The constructor's
@@ -597,12 +598,13 @@ namespace FPSind
 
 
 		/// <summary>
-		/// Creates a fresh validator each time. The only rule checked here is that a rule type is
-		/// selected.
+		/// Keeps the validator of the type editor, when there is one. The rule checked here is
+		/// that a rule type is selected.
 		/// </summary>
 		private void ValidaCampos()
 		{
-			validador = new IncidenciaValidator();
+			if(validador == null)
+				validador = new IncidenciaValidator();
 			//Valida uma incidencia selecionada
 			if(this.tipoIncidenciaComboBox.TipoIncidenciaSelecionada == TipoIncidencia.SemIncidencia)
 			{

@@ -5,8 +5,7 @@ using System.Windows.Forms;
 namespace FPSind
 {
 	/// <summary>
-	/// Holds a message string. The constructor that takes a message chains to the parameterless
-	/// one, so InitializeComponent builds the label before the field is assigned.
+	/// Shows a message string in its label.
 	/// </summary>
 	public class MensagemUserControl : System.Windows.Forms.UserControl
 	{
@@ -25,13 +24,13 @@ namespace FPSind
 
 		public MensagemUserControl(string mensagem):this()
 		{	
-			this.mensagem = mensagem;
+			Mensagem = mensagem;
 		}
 
 		public string Mensagem
 		{
 			get {return mensagem;}
-			set {mensagem = value;}
+			set {label1.Text = mensagem = value;}
 		}
 
 		/// <summary>

@@ -34,6 +34,14 @@ namespace ELDETEC.Radar.Biz
 		}
 
 		/// <summary>
+		/// Objeto do Id; null quando não existe.
+		/// </summary>
+		public T Le(ushort id)
+		{
+			return dataService.Le(empresa, id);
+		}
+
+		/// <summary>
 		/// Objeto do código; null quando não existe.
 		/// </summary>
 		public T LeCodigo(int codigo)

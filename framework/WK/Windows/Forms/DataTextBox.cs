@@ -53,6 +53,18 @@ namespace WK.Windows.Forms
 			}
 		}
 
+		/// <summary>
+		/// Uma data vazia entra em branco, para que se digite a data por cima.
+		/// </summary>
+		protected override void OnEnter(EventArgs e)
+		{
+			if (Data == DateTime.MinValue)
+			{
+				Text = string.Empty;
+			}
+			base.OnEnter(e);
+		}
+
 		protected override void OnLeave(EventArgs e)
 		{
 			Data = Data;

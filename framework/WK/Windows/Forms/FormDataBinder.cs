@@ -66,6 +66,10 @@ namespace WK.Windows.Forms
 				{
 					((BaseEnumComboBox)controle).ValorSelecionado = valor;
 				}
+				else if (controle is MesCheckableTextBox)
+				{
+					((MesCheckableTextBox)controle).MesesSelecionados = (ELDETEC.Radar.Folha.Objetos.Mes[])valor;
+				}
 				else if (controle is BaseRegistroTextBox)
 				{
 					((BaseRegistroTextBox)controle).Valor = valor;
@@ -103,6 +107,10 @@ namespace WK.Windows.Forms
 				else if (controle is BaseEnumComboBox)
 				{
 					valor = ((BaseEnumComboBox)controle).ValorSelecionado;
+				}
+				else if (controle is MesCheckableTextBox)
+				{
+					valor = ((MesCheckableTextBox)controle).MesesSelecionados;
 				}
 				else if (controle is BaseRegistroTextBox)
 				{

@@ -23,13 +23,5 @@ namespace ELDETEC.Radar.Folha.Biz
 			}
 			base.Grava(ref adicional);
 		}
-
-		/// <summary>
-		/// Adicional do Id; null quando não existe.
-		/// </summary>
-		public Adicional Le(ushort id)
-		{
-			return DataService.Le(Empresa, id);
-		}
 	}
 }

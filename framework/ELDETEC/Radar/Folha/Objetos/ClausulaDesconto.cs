@@ -1,4 +1,4 @@
-using System;
+using WK;
 
 namespace ELDETEC.Radar.Folha.Objetos
 {
@@ -9,6 +9,7 @@ namespace ELDETEC.Radar.Folha.Objetos
 	{
 		public TipoDescontoClausula TipoDesconto { get; set; }
 		public decimal Desconto { get; set; }
+		public TipoValor TipoValor { get; set; }
 		public ushort DiasTrabalho { get; set; }
 		public TipoValorBase BaseCalculo { get; set; }
 		public Mes[] Meses { get; set; }

@@ -6,8 +6,6 @@ namespace ELDETEC.Radar.Folha.Objetos
 	public class ClausulaMedias : ClausulaConvencao
 	{
 		public ushort IdMediaEvento { get; set; }
-		public TipoMedia TipoMedia { get; set; }
-		public TipoValorEvento TipoValorEvento { get; set; }
 		public TipoPeriodoMedias TipoPeriodoMedias { get; set; }
 		public ushort MesesPeriodo { get; set; }
 		public ushort MesesMaiorValor { get; set; }

@@ -9,5 +9,6 @@ namespace ELDETEC.Radar.Folha.Objetos
 		public ushort Codigo { get; set; }
 		public string Descricao { get; set; }
 		public TipoMedia TipoMedia { get; set; }
+		public TipoValorEvento TipoValorEvento { get; set; }
 	}
 }

@@ -29,7 +29,8 @@ namespace WK.Windows.Forms.Validators
 
 		/// <summary>
 		/// Executa os validadores habilitados, na ordem; o primeiro que falha mostra a sua mensagem
-		/// e leva o foco ao seu controle. Um validador sem controle não é executado.
+		/// (quando tem uma) e leva o foco ao seu controle. Um validador sem controle não é
+		/// executado.
 		/// </summary>
 		public bool IsValid
 		{
@@ -43,11 +44,11 @@ namespace WK.Windows.Forms.Validators
 						continue;
 					}
 					Form janela = controle.FindForm();
-					if (janela is BaseForm)
+					if (janela is BaseForm && !string.IsNullOrEmpty(validator.ErrorMessage))
 					{
 						((BaseForm)janela).MessageBox(validator.ErrorMessage);
 					}
-					else
+					else if (!string.IsNullOrEmpty(validator.ErrorMessage))
 					{
 						System.Windows.Forms.MessageBox.Show(janela, validator.ErrorMessage);
 					}
