@@ -109,15 +109,16 @@ namespace Tests
 		}
 
 		/// <summary>
-		/// Fecha a próxima caixa de mensagem e devolve, pelo resultado, o seu texto.
+		/// Fecha a próxima caixa de mensagem, com a resposta dada, e devolve, pelo resultado, o seu
+		/// texto.
 		/// </summary>
-		public static Func<string> FechaMensagem()
+		public static Func<string> FechaMensagem(DialogResult resposta = DialogResult.Cancel)
 		{
 			string texto = null;
-			QuandoAbrir(delegate(Form f) { return f.GetType().Name == "MessageBoxForm"; }, delegate(Form f)
+			QuandoAbrir(delegate(Form f) { return f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None; }, delegate(Form f)
 			{
 				texto = Campo<string>(f, "msgbox_text");
-				f.Close();
+				f.DialogResult = resposta;
 			});
 			return delegate { return texto; };
 		}

@@ -694,8 +694,6 @@ namespace FPEvento
 
 		private void acumuladoresWkGrid_RowSelectionChanged(object sender, RowSelectionChangedEventArgs e)
 		{
-			if (e.SelectedRows.Length == 0)
-				return;
 			Acumulador acumulador = EventoEditado.Acumuladores[e.SelectedRows[0] - 1];
 			this.tipoAcumuladorComboBox.ValorSelecionado = acumulador.Tipo;
 			this.tipoOperacaoComboBox.ValorSelecionado = acumulador.Operacao;

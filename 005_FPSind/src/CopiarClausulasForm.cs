@@ -524,10 +524,10 @@ namespace FPSind
 
 		private void convencoesCopiaGrid_RowSelectionChanged(object sender, RowSelectionChangedEventArgs e)
 		{
-			// Turns the grid's row number into a zero-based index.
+			// Turns the grid's row number into a zero-based index into the list the grid shows.
 			int index = e.SelectedRows[0] - 1;
 
-			this.convencaoColetivaDe = sindicatoEmpregado.GetConvencaoColetiva(index);
+			this.convencaoColetivaDe = (ConvencaoColetiva)((IList)convencoesCopiaGrid.DataSource)[index];
 		}
 
 		/// <summary>

@@ -27,6 +27,7 @@ namespace FPSind
 
 		#region Botões
 		private System.Windows.Forms.Button clausulasButton;
+		private System.Windows.Forms.Button copiarClausulasButton;
 		private System.Windows.Forms.Button alterarConvencaoColetivaButton;
 		private System.Windows.Forms.Button removeConvencaoColetivaButton;
 		private System.Windows.Forms.Button adicionarConvencaoColetivaButton;
@@ -111,6 +112,7 @@ namespace FPSind
 		    wkGridColumnInicio = new WK.Windows.Forms.WKGridColumn();
 		    wkGridColumnFim = new WK.Windows.Forms.WKGridColumn();
 		    clausulasButton = new System.Windows.Forms.Button();
+		    copiarClausulasButton = new System.Windows.Forms.Button();
 		    alterarConvencaoColetivaButton = new System.Windows.Forms.Button();
 		    removeConvencaoColetivaButton = new System.Windows.Forms.Button();
 		    adicionarConvencaoColetivaButton = new System.Windows.Forms.Button();
@@ -174,6 +176,16 @@ namespace FPSind
 		    this.clausulasButton.TabIndex = 5;
 		    this.clausulasButton.Text = "&Cláusulas...";
 		    this.clausulasButton.Click += new System.EventHandler(this.clausulasButton_Click);
+		    // 
+		    // copiarClausulasButton
+		    // 
+		    this.copiarClausulasButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+		    this.copiarClausulasButton.Location = new System.Drawing.Point(392, 131);
+		    this.copiarClausulasButton.Name = "copiarClausulasButton";
+		    this.copiarClausulasButton.Size = new System.Drawing.Size(120, 23);
+		    this.copiarClausulasButton.TabIndex = 5;
+		    this.copiarClausulasButton.Text = "C&opiar Cláusulas...";
+		    this.copiarClausulasButton.Click += new System.EventHandler(this.copiarClausulasButton_Click);
 		    // 
 		    // alterarConvencaoColetivaButton
 		    // 
@@ -309,6 +321,7 @@ namespace FPSind
 		    this.convecaoFormDataBinder.SetBindFormat(this, WK.Windows.Forms.DataBindFormat.Default);
 		    this.convecaoFormDataBinder.SetBindProperty(this, null);
 		    this.Controls.Add(this.clausulasButton);
+		    this.Controls.Add(this.copiarClausulasButton);
 		    this.Controls.Add(this.alterarConvencaoColetivaButton);
 		    this.Controls.Add(this.removeConvencaoColetivaButton);
 		    this.Controls.Add(this.adicionarConvencaoColetivaButton);
@@ -385,6 +398,8 @@ namespace FPSind
 					lastIndex = e.ItemIndex;
 					// Habilitar o botão clausulasButton apenas se as datas estiverem definidas.
 					this.clausulasButton.Enabled = inicioVigenciaTextBox.Data != DateTime.MinValue && fimVigenciaTextBox.Data != DateTime.MinValue;
+					// A cópia vai para uma convenção já incluída no sindicato.
+					this.copiarClausulasButton.Enabled = this.clausulasButton.Enabled && lastIndex != -1;
 					// Focus moves to the start date only when the action came from a button, not
 					// from moving through the grid.
 					if(e.ControleOrigem as Button != null)
@@ -442,6 +457,18 @@ namespace FPSind
 			}
 			
 		}
+		/// <summary>
+		/// Copia para a convenção coletiva em edição as cláusulas de outra convenção do sindicato.
+		/// </summary>
+		private void copiarClausulasButton_Click(object sender, System.EventArgs e)
+		{
+			CopiarClausulasForm copiarClausulasForm = new CopiarClausulasForm(sindicatoEmpregados, lastIndex);
+			copiarClausulasForm.ShowInTaskbar = false;
+			copiarClausulasForm.ShowDialog((IWin32Window)FindForm());
+			// O editor mostra uma cópia da convenção, que passa a ter as cláusulas copiadas.
+			convencoesColetivasEditor.ObjetoEmEdicao = ((ICloneable)sindicatoEmpregados.GetConvencaoColetiva(lastIndex)).Clone();
+		}
+
 		/// <summary>
 		/// Mostra a janela das cláusulas da Convencão Coletiva
 		/// </summary>
@@ -504,6 +531,7 @@ namespace FPSind
 		{
 			// Habilitar o botão clausulasButton apenas se as datas estiverem definidas.
 			this.clausulasButton.Enabled = inicioVigenciaTextBox.Data != DateTime.MinValue && fimVigenciaTextBox.Data != DateTime.MinValue;
+			this.copiarClausulasButton.Enabled = this.clausulasButton.Enabled && lastIndex != -1;
 		}
 		#endregion
 

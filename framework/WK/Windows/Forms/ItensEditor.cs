@@ -152,10 +152,6 @@ namespace WK.Windows.Forms
 
 		private void grid_RowSelectionChanged(object sender, RowSelectionChangedEventArgs e)
 		{
-			if (e.SelectedRows.Length == 0)
-			{
-				return;
-			}
 			int indice = e.SelectedRows[0] - 1;
 			IList itens = grid.DataSource as IList;
 			object item = itens != null && indice < itens.Count ? itens[indice] : null;

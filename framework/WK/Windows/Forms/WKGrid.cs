@@ -25,6 +25,9 @@ namespace WK.Windows.Forms
 		private bool canSort;
 
 		public event LoadCellStyleEventHandler LoadCellStyle;
+		/// <summary>
+		/// A escolha de linhas mudou e há ao menos uma escolhida (contadas de 1).
+		/// </summary>
 		public event RowSelectionChangedEventHandler RowSelectionChanged;
 
 		public WKGrid()
@@ -210,7 +213,11 @@ namespace WK.Windows.Forms
 				return;
 			}
 			int[] escolhidas = LinhasEscolhidas();
-			if (editor != null && escolhidas.Length > 0)
+			if (escolhidas.Length == 0)
+			{
+				return;
+			}
+			if (editor != null)
 			{
 				editor.Mostra(linhas[escolhidas[0] - 1]);
 			}

@@ -17,6 +17,14 @@ namespace WK.Windows.Forms
 			AutoEllipsis = true;
 		}
 
+		/// <summary>
+		/// Ao menos uma linha da fonte de altura: mais baixo, o rótulo não mostra texto nenhum.
+		/// </summary>
+		protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+		{
+			base.SetBoundsCore(x, y, width, Math.Max(height, PreferredHeight), specified);
+		}
+
 		protected override void OnTextChanged(EventArgs e)
 		{
 			base.OnTextChanged(e);
