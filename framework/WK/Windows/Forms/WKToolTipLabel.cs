@@ -20,9 +20,10 @@ namespace WK.Windows.Forms
 		/// <summary>
 		/// Ao menos uma linha da fonte de altura: mais baixo, o rótulo não mostra texto nenhum.
 		/// </summary>
-		protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+		protected override void OnHandleCreated(EventArgs e)
 		{
-			base.SetBoundsCore(x, y, width, Math.Max(height, PreferredHeight), specified);
+			base.OnHandleCreated(e);
+			Height = Math.Max(Height, PreferredHeight);
 		}
 
 		protected override void OnTextChanged(EventArgs e)
