@@ -6,7 +6,6 @@ using ELDETEC.Radar.Folha.Objetos;
 using ELDETEC.Radar.Folha.Windows;
 using ELDETEC.Radar.Windows;
 using FPSind;
-using WK;
 using WK.Windows.Forms;
 using Xunit;
 

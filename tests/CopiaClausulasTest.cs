@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ELDETEC.Radar;
 using ELDETEC.Radar.Folha.Biz;
 using ELDETEC.Radar.Folha.Objetos;
-using ELDETEC.Radar.Windows;
 using FPSind;
 using WK;
 using WK.Windows.Forms;

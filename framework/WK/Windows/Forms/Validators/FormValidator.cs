@@ -29,8 +29,7 @@ namespace WK.Windows.Forms.Validators
 
 		/// <summary>
 		/// Executa os validadores habilitados, na ordem; o primeiro que falha mostra a sua mensagem
-		/// (quando tem uma) e leva o foco ao seu controle. Um validador sem controle não é
-		/// executado.
+		/// e leva o foco ao seu controle. Um validador sem controle não é executado.
 		/// </summary>
 		public bool IsValid
 		{
@@ -44,11 +43,11 @@ namespace WK.Windows.Forms.Validators
 						continue;
 					}
 					Form janela = controle.FindForm();
-					if (janela is BaseForm && !string.IsNullOrEmpty(validator.ErrorMessage))
+					if (janela is BaseForm)
 					{
 						((BaseForm)janela).MessageBox(validator.ErrorMessage);
 					}
-					else if (!string.IsNullOrEmpty(validator.ErrorMessage))
+					else
 					{
 						System.Windows.Forms.MessageBox.Show(janela, validator.ErrorMessage);
 					}
