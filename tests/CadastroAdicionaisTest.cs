@@ -44,13 +44,28 @@ namespace Tests
 		public void AbreAJanelaNaEmpresaDoParametro()
 		{
 			Ambiente.NovaInstalacao("DEMO");
+			Ambiente.AbreEmpresa("DEMO");
+			Adicional salvo = new Adicional();
+			salvo.Codigo = 5;
+			salvo.Descricao = "Insalubridade mínima";
+			new AdicionalBiz(RadarInstance.EmpresaAtual).Grava(ref salvo);
 			RadarWinApp.Argumentos = new string[] { "FPAdicional.exe", "/eDEMO" };
-			string titulo = null;
-			Ambiente.QuandoAbrir(delegate(Form f) { return f is MainForm; }, delegate(Form f) { titulo = f.Text; f.Close(); });
+			string titulo = null, listado = null, mostrado = null;
+			Ambiente.QuandoAbrir(delegate(Form f) { return f is MainForm; }, delegate(Form f)
+			{
+				titulo = f.Text;
+				WKGrid lista = Ambiente.Campo<WKGrid>(f, "wkGrid");
+				listado = (string)lista.GridControl.Rows[0].Cells[1].Value;
+				lista.GridControl.Rows[0].Selected = true;
+				mostrado = Ambiente.Campo<WKTextBox>(f, "descricaoTextBox").Text;
+				f.Close();
+			});
 
 			EntryPoint.Main();
 
 			Assert.Equal("Cadastro de Adicionais - DEMO", titulo);
+			Assert.Equal("Insalubridade mínima", listado);
+			Assert.Equal("Insalubridade mínima", mostrado);
 		}
 
 		[Fact]

@@ -98,7 +98,6 @@ namespace ELDETEC.Radar.Windows
 			radarCommandList.Grid = wkGrid;
 			radarCommandList.SetCommand(acaoLabel, radarCommandList.AlteracaoConsultaCommand);
 			radarCommandList.SetCommand(okButton, enableManagerControlsCommand);
-			wkGrid.Editor = editor;
 
 			WinApp app = WinApp.Current;
 			Menu = new MainMenu(components);
@@ -174,7 +173,7 @@ namespace ELDETEC.Radar.Windows
 				parte.SetDataBinder(formDataBinder, Editor.RegistroType.Name);
 				parte.SetFormValidator(formValidator);
 			}
-			wkGrid.Reload();
+			wkGrid.Editor = Editor;
 			Editor.OnInclusao();
 		}
 
