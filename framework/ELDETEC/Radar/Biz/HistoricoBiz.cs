@@ -13,16 +13,8 @@ namespace ELDETEC.Radar.Biz
 			new Historico(5, "Antecipação salarial")
 		};
 
-		private AbreEmpresaResult empresa;
-
 		public HistoricoBiz(AbreEmpresaResult empresa)
 		{
-			this.empresa = empresa;
-		}
-
-		public AbreEmpresaResult Empresa
-		{
-			get { return empresa; }
 		}
 
 		public Historico[] Busca()

@@ -18,16 +18,8 @@ namespace ELDETEC.Radar.Biz
 			new Situacao(10, "Aposentado")
 		};
 
-		private AbreEmpresaResult empresa;
-
 		public SituacaoBiz(AbreEmpresaResult empresa)
 		{
-			this.empresa = empresa;
-		}
-
-		public AbreEmpresaResult Empresa
-		{
-			get { return empresa; }
 		}
 
 		public Situacao[] Busca()

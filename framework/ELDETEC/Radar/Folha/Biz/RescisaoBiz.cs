@@ -24,16 +24,8 @@ namespace ELDETEC.Radar.Folha.Biz
 			new MotivoRescisao(78, "Aposentadoria por idade", false)
 		};
 
-		private AbreEmpresaResult empresa;
-
 		public RescisaoBiz(AbreEmpresaResult empresa)
 		{
-			this.empresa = empresa;
-		}
-
-		public AbreEmpresaResult Empresa
-		{
-			get { return empresa; }
 		}
 
 		public MotivoRescisao[] BuscaMotivos()
