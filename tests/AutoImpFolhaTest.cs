@@ -28,7 +28,7 @@ namespace Tests
 			noturno.Codigo = 5;
 			new AdicionalBiz(dados.Empresa).Grava(ref noturno);
 
-			Assert.Equal(0, Importa("AdicionaisImp", "1;5", "9;5", "1;99", "1;5"));
+			Assert.Equal(-1, Importa("AdicionaisImp", "1;5", "9;5", "1;99", "1;5"));
 
 			FuncionarioFolhaInformacaoAdicional informacao = (FuncionarioFolhaInformacaoAdicional)new FuncionarioBiz(dados.Empresa).LeCodigo(1).GetInformacaoAdicional(Modulo.FP);
 			Assert.Equal(new ushort[] { noturno.Id }, informacao.IdsAdicionais.ToArray());
@@ -41,7 +41,7 @@ namespace Tests
 			dados.Funcionario(1, 1);
 			Funcionario bia = dados.Funcionario(2, 1);
 
-			Assert.Equal(0, Importa("DependenteImp", "2;Maria;10/05/2015", "7;Sem Funcionário;01/01/2000"));
+			Assert.Equal(-1, Importa("DependenteImp", "2;Maria;10/05/2015", "7;Sem Funcionário;01/01/2000"));
 
 			Dependente dependente = Assert.Single(new DependenteBiz(dados.Empresa).Busca());
 			Assert.Equal(bia.Id, dependente.IdFuncionario);
@@ -57,7 +57,7 @@ namespace Tests
 			dados.Evento(10, TipoEvento.Provento, DadosFolha.RegraINSS13, TipoAcumulador.SalarioBaseFGTS, TipoOperacao.Soma);
 			dados.Evento(20, TipoEvento.Desconto, DadosFolha.RegraINSS13, TipoAcumulador.SalarioBaseFGTS, TipoOperacao.Subtracao);
 
-			Assert.Equal(0, Importa("ComposicaoValoresImp", "03/2014;1;10;1.500,50", "03/2014;1;20;500", "03/2014;2;10;800", "04/2014;1;10;900", "03/2014;1;99;1"));
+			Assert.Equal(-1, Importa("ComposicaoValoresImp", "03/2014;1;10;1.500,50", "03/2014;1;20;500", "03/2014;2;10;800", "04/2014;1;10;900", "03/2014;1;99;1"));
 
 			FolhaFuncionarioCollection[] colecoes = new FolhaFuncionarioDataService().Busca(dados.Empresa, new FolhaFuncionarioFiltro());
 			Assert.Equal(2, colecoes.Length);

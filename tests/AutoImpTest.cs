@@ -62,8 +62,10 @@ namespace Tests
 		{
 			string horarios = Arquivo(instalacao, "horarios.txt", "1;Comercial;08:00;18:00", "x;Noturno;22:00;06:00", "3;Incompleto", "4;Manhã;06:00;12:00");
 
-			Assert.Equal(0, AutoImp("/eDEMO", "/f" + horarios, "/iHorarioImp"));
+			Assert.Equal(-1, AutoImp("/eDEMO", "/f" + horarios, "/iHorarioImp"));
 
+			Assert.Contains("Linha 2: ", Log);
+			Assert.Contains("Linha 3: A linha tem 2 campos", Log);
 			Horario[] importados = new HorarioBiz(Ambiente.AbreEmpresa("DEMO")).Busca();
 			Assert.Equal(new int[] { 1, 4 }, Array.ConvertAll(importados, delegate(Horario h) { return h.Codigo; }));
 			Assert.Equal("18:00", importados[0].Saida);
@@ -100,11 +102,13 @@ namespace Tests
 		{
 			string empresa = Path.Combine(Path.Combine(instalacao, "entrada"), "DEMO");
 			Arquivo(empresa, "0100.EmpregadoImp.Inexistente.txt", "Ana,1");
+			string moduloInvalido = Arquivo(Path.Combine(Path.Combine(instalacao, "entrada"), "BETA"), "0100.CopiaParaPastaModulo.df.cargos;dat", "cargos");
 
 			Assert.Equal(-1, AutoImp("/d" + Path.GetDirectoryName(empresa)));
 
 			Assert.StartsWith("Falha ao buscar leiaute de importação", Log);
 			Assert.True(File.Exists(Path.Combine(empresa, "0100.EmpregadoImp.Inexistente.txt")));
+			Assert.True(File.Exists(moduloInvalido));
 		}
 
 		[Fact]

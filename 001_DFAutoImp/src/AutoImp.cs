@@ -100,10 +100,10 @@ namespace DFAutoImp
                             String destino = "";
                             String[] shortNames = Enum.GetNames(typeof(Modulo));
                             
-                                    destino = RadarInstalacao.GetDiretorioDados((Modulo)Enum.Parse(typeof(Modulo), modulo_), empresa);
-                                    destino = destino + arquivoNomeSplit[3].Replace("#", "\\").Replace("^", ":").Replace(";", ".");
                             try
                             {
+                                destino = RadarInstalacao.GetDiretorioDados((Modulo)Enum.Parse(typeof(Modulo), modulo_), empresa);
+                                destino = destino + arquivoNomeSplit[3].Replace("#", "\\").Replace("^", ":").Replace(";", ".");
                                 System.IO.File.Copy(caminhoSubDir + rArquivoNome, destino);
                             }
                             catch (Exception)
@@ -141,6 +141,7 @@ namespace DFAutoImp
             string main = string.Empty;
             Modulo mod = 0;
             Type imp = null;
+            FileStream arquivoImportacaoStream = null;
             
             Console.WriteLine(empresa);
             Console.WriteLine(usuario);
@@ -208,7 +209,7 @@ namespace DFAutoImp
                         }
                     }
 
-                    FileStream arquivoImportacaoStream = new FileStream(arquivoNome, FileMode.Open);
+                    arquivoImportacaoStream = new FileStream(arquivoNome, FileMode.Open);
                     
                     CampoDisponivelReflection[] reflect = RadarImportacaoReflection.BuscaCamposDisponiveis(mod, main);
                     String objectType = RadarImportacaoReflection.TipoObjetoCamposDisponiveis(mod, main);
@@ -226,6 +227,9 @@ namespace DFAutoImp
                     WK.OcorrenciaCollection retornoOcorrencia = new WK.OcorrenciaCollection();
                     impReflection.FazImportacao(arquivoImportacaoStream, fmt, ref retornoOcorrencia);
                     arquivoImportacaoStream.Close();
+                    //Linhas recusadas: o log vai para o arquivo de erros e a importação falha
+                    if (retornoOcorrencia.Count > 0)
+                        throw new Exception(new StreamReader(new MemoryStream(logStream.ToArray())).ReadToEnd());
                 }
                 else
                 {
@@ -234,6 +238,8 @@ namespace DFAutoImp
             }
             catch (Exception ex)
             {
+                if (arquivoImportacaoStream != null)
+                    arquivoImportacaoStream.Close();
                 try
                 {
                     StreamWriter sw = new StreamWriter(System.Environment.GetEnvironmentVariable("TEMP") + "\\AutoImpErr.log", false);
@@ -262,6 +268,8 @@ namespace DFAutoImp
             String diretorio = string.Empty;
             foreach (String p in args)
             {
+                if (p.Length < 2)
+                    continue;
                 string paramUpper = p;
                 string parameter = p.Substring(2, p.Length - 2).Replace("\"", string.Empty).Trim();
                 if (paramUpper.ToLower().StartsWith("/u")) usuario = parameter;
