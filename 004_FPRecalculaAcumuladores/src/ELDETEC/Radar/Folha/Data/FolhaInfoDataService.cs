@@ -256,10 +256,9 @@ namespace ELDETEC.Radar.Folha.Data
             Evento evento = null;
             try
             {
-                // The cache key is the XOR of table id and item id, so different pairs can share a
-                // key; for example 1^2 and 2^1 both give 3, and the cached entry from the first
-                // pair would be returned for the second.
-                evento = HashEventos[eventoCalculado.IdTabelaEventos ^ eventoCalculado.IdEvento] as Evento;
+                // The cache key holds the table id in the high 16 bits and the item id in the low
+                // ones, so each pair has a key of its own.
+                evento = HashEventos[(eventoCalculado.IdTabelaEventos << 16) | eventoCalculado.IdEvento] as Evento;
 
                 if (evento == null)
                 {
@@ -270,7 +269,7 @@ namespace ELDETEC.Radar.Folha.Data
                         // info records and the totals.
                         return null;
                     }
-                    HashEventos.Add(eventoCalculado.IdTabelaEventos ^ eventoCalculado.IdEvento, evento);
+                    HashEventos.Add((eventoCalculado.IdTabelaEventos << 16) | eventoCalculado.IdEvento, evento);
                 }
 
                 regra = HashRegras[evento.Regra] as Regra;
