@@ -218,6 +218,15 @@ namespace Tests
 					Campo<Button>(f, "okButton").PerformClick();
 				});
 				Campo<AdicionalTextBox>(form, "adicionalTextBox").BotaoEstendido.PerformClick();
+				// Remover um e cancelar deixa a caixa com os dois do evento.
+				Ambiente.QuandoAbrir(delegate(Form f) { return f is AdicionaisBotaoEstendidoForm; }, delegate(Form f)
+				{
+					Campo<WKGrid>(f, "adicionaisGrid").GridControl.Rows[0].Selected = true;
+					Campo<Button>(f, "removerButton").PerformClick();
+					Campo<Button>(f, "cancelarButton").PerformClick();
+				});
+				Campo<AdicionalTextBox>(form, "adicionalTextBox").BotaoEstendido.PerformClick();
+				Assert.Equal(2, Campo<AdicionalTextBox>(form, "adicionalTextBox").ObjetosSelecionados.Count);
 				Grava(form);
 
 				Assert.Equal("O adicional 5 - Insalubridade mínima já foi informado", mensagens[0]);

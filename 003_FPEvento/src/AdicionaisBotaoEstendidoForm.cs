@@ -34,7 +34,7 @@ namespace FPEvento
 		private WKGridColumn adicionalGridColumn;
 		private WKToolTipLabel descAdicionalLabel;
 		private AdicionalTextBox adicionalTextBox;
-		private ArrayList adicionais = null;
+		private ArrayList adicionais = new ArrayList();
 		private Label label1;
 		private ItensEditor adicionaisItensEditor;
 		private WKGridColumn valorGridColumn;
