@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Reflection;
 using System.Windows.Forms;
 using ELDETEC.Radar;
 using ELDETEC.Radar.Folha.Biz;
@@ -161,7 +163,7 @@ namespace Tests
 			Assert.Empty(convencao.Clausulas);
 		}
 		[Fact]
-		public void PisoComRegrasDeIncidenciaDeDoisTipos()
+		public void PisoComRegrasDeIncidenciaDeTresTipos()
 		{
 			string recusa = null;
 			ConvencaoColetiva convencao = EditaClausulas("okButton", delegate(ClausulasForm f)
@@ -181,18 +183,59 @@ namespace Tests
 				recusa = mensagem();
 				faixa.FimFaixaSalarial = 3000m;
 				Ambiente.Clica(adicionar);
+				// Tempo de serviço sem fim: a faixa fica aberta e é aceita.
+				tipo.TipoIncidenciaSelecionada = TipoIncidencia.TempoServico;
+				IncidenciaTempoServicoUserControl tempo = Ambiente.Campo<IncidenciaTempoServicoUserControl>(incidencias, "subControl");
+				tempo.InicioTempoServico = 12;
+				typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ambiente.Campo<Control>(tempo, "ateTextBox"), new object[] { new CancelEventArgs() });
+				Ambiente.FechaMensagem();
+				Ambiente.Clica(adicionar);
 				Ambiente.Campo<WKValorTextBox>(f, "pisoValorTextBox").Valor = 1500m;
 				Clica(f, "salariosTabPage", "adicionarPisoButton");
 			});
 
 			Assert.Equal("Faixa salarial inicial deve ser menor que faixa salarial final.", recusa);
 			ClausulaPisoSalarial piso = (ClausulaPisoSalarial)Assert.Single(convencao.GetClausulas(TipoClausulaConvencao.PisoSalarial));
-			Assert.Equal(2, piso.Incidencias.Count);
+			Assert.Equal(3, piso.Incidencias.Count);
 			Assert.Equal(TipoSexo.Feminino, ((IncidenciaSexo)piso.Incidencias[0]).TipoSexo);
 			IncidenciaFaixaSalarial gravada = (IncidenciaFaixaSalarial)piso.Incidencias[1];
 			Assert.Equal(new decimal[] { 2000m, 3000m }, new decimal[] { gravada.Inicial, gravada.Final });
 			Assert.StartsWith("De 2000", gravada.DescricaoIncidencia);
 			Assert.EndsWith(" R$", gravada.DescricaoIncidencia);
+			IncidenciaTempoServico tempoGravado = (IncidenciaTempoServico)piso.Incidencias[2];
+			Assert.Equal(new ushort[] { 12, 0 }, new ushort[] { tempoGravado.Inicial, tempoGravado.Final });
+		}
+
+		/// <summary>
+		/// Depois de alterar uma convenção, as cláusulas de uma nova vão com ela ao ser adicionada.
+		/// </summary>
+		[Fact]
+		public void ClausulasDeUmaConvencaoNovaFicamComEla()
+		{
+			using (MainForm form = CadastroSindicatosTest.AbreJanela("FPSind.exe"))
+			{
+				Ambiente.Campo<WKTextBox>(form, "nomeTextBox").Text = "Metalúrgicos";
+				Control sindicato = Ambiente.Campo<Control>(form, "sindicatoUserControl");
+				CadastroSindicatosTest.AdicionaConvencao(sindicato, "01/03/2014", "28/02/2015");
+				Ambiente.Campo<WKGrid>(sindicato, "convencoesGrid").GridControl.Rows[0].Selected = true;
+				Ambiente.Campo<Button>(sindicato, "alterarConvencaoColetivaButton").PerformClick();
+				Ambiente.Campo<DataTextBox>(sindicato, "inicioVigenciaTextBox").Text = "01/03/2016";
+				DataTextBox fim = Ambiente.Campo<DataTextBox>(sindicato, "fimVigenciaTextBox");
+				fim.Text = "28/02/2017";
+				typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fim, new object[] { EventArgs.Empty });
+				Ambiente.QuandoAbrir(delegate(Form f) { return f is ClausulasForm; }, delegate(Form f)
+				{
+					Ambiente.Campo<WKValorTextBox>(f, "pisoValorTextBox").Valor = 1200m;
+					Clica((ClausulasForm)f, "salariosTabPage", "adicionarPisoButton");
+					Ambiente.Campo<Button>(f, "okButton").PerformClick();
+				});
+				Ambiente.Campo<Button>(sindicato, "clausulasButton").PerformClick();
+				Ambiente.Campo<Button>(sindicato, "adicionarConvencaoColetivaButton").PerformClick();
+				CadastroSindicatosTest.Grava(form);
+
+				SindicatoEmpregados gravado = (SindicatoEmpregados)Assert.Single(CadastroSindicatosTest.Gravados(TipoSindicato.Profissionais));
+				Assert.Equal(new int[] { 0, 1 }, Array.ConvertAll(gravado.GetConvencoesColetivas(), delegate(ConvencaoColetiva c) { return c.Clausulas.Count; }));
+			}
 		}
 
 		[Fact]

@@ -69,7 +69,7 @@ namespace FPSind
 
 		public bool TemBasesCalculo()
 		{
-			// Throws if BasesCalculoEvento is null, for example right after LimpaBasesCalculo.
+			// After LimpaBasesCalculo the list is empty, so this returns false.
 			return (baseCalculoEventoUserControl.BasesCalculoEvento.Length > 0);
 		}
         public BaseCalculoEvento[] GetBasesCalculo()

@@ -212,8 +212,8 @@ namespace FPSind
 			// describes only the most recent field left.
 			validador = new IncidenciaValidator();
 			// Equal values also fail, so 5 to 5 is rejected and only 5 to 6 passes. An empty "to"
-			// box takes part in the same comparison.
-			if (Conversao.ParaDecimal(this.ateTextBox.Text) <= Conversao.ParaDecimal(this.deTextBox.Text))
+			// box, which FimTempoServico shows for zero, leaves the range open.
+			if (Conversao.ParaDecimal(this.ateTextBox.Text) != 0 && Conversao.ParaDecimal(this.ateTextBox.Text) <= Conversao.ParaDecimal(this.deTextBox.Text))
 			{
 				validador.Message = "Tempo de serviço inicial deve ser menor que tempo de serviço final.";
 				validador.Valid = false;

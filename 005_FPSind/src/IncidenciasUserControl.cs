@@ -316,9 +316,15 @@ namespace FPSind
 		private void RemoveControleTipoIncidencia()
 		{
 			if(subControl != null)
+			{
 				incidenciasGroupBox.Controls.Remove(subControl);
+				subControl.Dispose();
+			}
 			if(condicaoControl != null)
+			{
 				incidenciasGroupBox.Controls.Remove(condicaoControl);
+				condicaoControl.Dispose();
+			}
 		}
 
 		private void InsereControleTipoIncidencia()

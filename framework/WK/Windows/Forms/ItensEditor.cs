@@ -176,7 +176,8 @@ namespace WK.Windows.Forms
 
 		private void Confirma(TipoAcaoItensEditor acao, Control origem, int indice)
 		{
-			if (acao == TipoAcaoItensEditor.IncluiItem)
+			// Um item da lista mostrado dá lugar a um novo; o item novo já em edição é o incluído.
+			if (acao == TipoAcaoItensEditor.IncluiItem && (itemIndex >= 0 || objetoEmEdicao == null))
 			{
 				objetoEmEdicao = NovoObjeto();
 			}
@@ -190,9 +191,14 @@ namespace WK.Windows.Forms
 			{
 				return;
 			}
-			ItensEditorEventArgs e = new ItensEditorEventArgs(objetoEmEdicao, acao, origem, indice);
+			object objeto = objetoEmEdicao;
+			ItensEditorEventArgs e = new ItensEditorEventArgs(objeto, acao, origem, indice);
 			Acao(this, e);
-			objetoEmEdicao = e.ObjetoEmEdicao;
+			// Só o objeto trocado no evento fica: o item que o tratador começou (OnInclusao) não se perde.
+			if (e.ObjetoEmEdicao != objeto)
+			{
+				objetoEmEdicao = e.ObjetoEmEdicao;
+			}
 		}
 
 		private object NovoObjeto()
