@@ -13,7 +13,8 @@ namespace FPEvento
             string[] args = RadarWinApp.Argumentos;
             foreach (string s in args)
             {
-                // Substring(0, 2) throws on any argument shorter than two characters.
+                if (s.Length < 2)
+                    continue;
                 if (s.ToUpper().Substring(0, 2).Equals("-C"))
                 {
                     CriaTabEvUnicaForm CriaTEVmainForm = new CriaTabEvUnicaForm();

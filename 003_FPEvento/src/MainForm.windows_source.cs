@@ -880,6 +880,8 @@ namespace FPEvento
 				{
 					components.Dispose();
 				}
+				if (adicionaisBotaoEstendidoForm != null)
+					adicionaisBotaoEstendidoForm.Dispose();
 			}
 			base.Dispose( disposing );
 		}
