@@ -69,7 +69,7 @@ namespace FPSind {
 			anuidadeMesCheckableTextBox.MesesSelecionados = adicionalAnuidadeEditado.MesesPagamento;
 			// Limitador is an integer, but the box shows two decimals. On read-back,
 			// Convert.ToInt32 rounds half to even: 2.5 becomes 2 and 3.5 becomes 4.
-			anuidadeLimitadorTextBox.Valor = (Decimal) adicionalAnuidadeEditado.Limitador;
+			anuidadeLimitadorTextBox.Valor = adicionalAnuidadeEditado.Limitador;
 			// The cap stays editable when the clause is of type Anuidade or its value type is
 			// Base.
 			anuidadeLimitadorTextBox.Enabled = ((adicionalAnuidadeEditado != null) && (adicionalAnuidadeEditado.TipoAdicional == TipoAdicional.Anuidade)) || (adicionalAnuidadeEditado.TipoValor == TipoValor.Base);

@@ -365,7 +365,7 @@ namespace FPSind
 						// SetaValores casts subControl to the editor that matches the rule's type.
 						// It runs after the combo box is set, so subControl must already match
 						// that type or the cast throws.
-						SetaValores((Incidencia)collection.GetIncidencia(e.ItemIndex));
+						SetaValores(collection.GetIncidencia(e.ItemIndex));
 					}
 					else
 					{

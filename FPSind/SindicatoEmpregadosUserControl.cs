@@ -347,7 +347,7 @@ namespace FPSind
 		{
 			// The control works on a clone of the edited record. Grid edits reach the real record
 			// only when OnRecuperaRegistros copies the agreements back.
-			sindicatoEmpregados = (ELDETEC.Radar.Folha.Objetos.SindicatoEmpregados)((ICloneable)(ELDETEC.Radar.Folha.Objetos.SindicatoEmpregados)e.Registros[0].Editado).Clone();
+			sindicatoEmpregados = (ELDETEC.Radar.Folha.Objetos.SindicatoEmpregados)((ICloneable)e.Registros[0].Editado).Clone();
 
 			ELDETEC.Radar.Folha.Objetos.ConvencaoColetiva[] convencoes = null;
 
@@ -464,7 +464,7 @@ namespace FPSind
 		{
 			CopiarClausulasForm copiarClausulasForm = new CopiarClausulasForm(sindicatoEmpregados, lastIndex);
 			copiarClausulasForm.ShowInTaskbar = false;
-			copiarClausulasForm.ShowDialog((IWin32Window)FindForm());
+			copiarClausulasForm.ShowDialog(FindForm());
 			// O editor mostra uma cópia da convenção, que passa a ter as cláusulas copiadas.
 			convencoesColetivasEditor.ObjetoEmEdicao = ((ICloneable)sindicatoEmpregados.GetConvencaoColetiva(lastIndex)).Clone();
 		}
@@ -484,11 +484,11 @@ namespace FPSind
 				// dialog receives only the agreement.
 				convencaoColetiva.NomeSindicato = sindicatoEmpregados.Nome;
 
-				ClausulasForm clausulasForm = new ClausulasForm((ELDETEC.Radar.Folha.Objetos.ConvencaoColetiva)convencaoColetiva);
+				ClausulasForm clausulasForm = new ClausulasForm(convencaoColetiva);
 				clausulasForm.ShowInTaskbar = false;
 				// Changes are taken only when the dialog returns OK. Cancel leaves the edited
 				// agreement untouched.
-				if	(clausulasForm.ShowDialog((IWin32Window)FindForm()) == DialogResult.OK) 	// mostrar a Treeview e pegar as cláusulas selecionadas na Treeview
+				if	(clausulasForm.ShowDialog(FindForm()) == DialogResult.OK) 	// mostrar a Treeview e pegar as cláusulas selecionadas na Treeview
 				{
 					mostrar = false;
 					convencoesColetivasEditor.ObjetoEmEdicao = clausulasForm.NewConvencaoColetiva;
@@ -499,7 +499,7 @@ namespace FPSind
 					if (lastIndex != -1)
 					{
 						ItensEditorEventArgs itensEditorEventArgs = new ItensEditorEventArgs(convencoesColetivasEditor.ObjetoEmEdicao, 
-							TipoAcaoItensEditor.AlteraItem,  (Control)alterarConvencaoColetivaButton, lastIndex);					
+							TipoAcaoItensEditor.AlteraItem,  alterarConvencaoColetivaButton, lastIndex);					
 
 						// confirma novamente a convenção coletiva em edição.
 						convencoesColetivasEditor_Acao(sender, itensEditorEventArgs);

@@ -685,7 +685,7 @@ namespace FPSind
                     // Grid rows are 1-based and the class array is 0-based, so the previous band
                     // is at RowIndex - 2. On the last row the band is open-ended: it starts 0,01
                     // above the previous band's ceiling, and its own ValorClasse is not shown.
-                    ClasseContribuicao classeContribuicaoAnterior = (ClasseContribuicao)classesContribuicao[e.RowIndex - 2];
+                    ClasseContribuicao classeContribuicaoAnterior = classesContribuicao[e.RowIndex - 2];
                     // Decimal(1, 0, 0, false, 2) is 1 with scale 2, i.e. 0,01. Example: previous
                     // ceiling 1000,00 gives a start of 1000,01.
                     decimal valor = classeContribuicaoAnterior.ValorClasse + new Decimal(1, 0, 0, false, 2);
@@ -698,8 +698,8 @@ namespace FPSind
                     // For example, ceilings 1000,00 and 5000,00 give "De 1000,01 a 5000,00". The
                     // label therefore assumes the classes come back in ascending order of
                     // ValorClasse.
-                    ClasseContribuicao classeContribuicaoAtual = (ClasseContribuicao)classesContribuicao[e.RowIndex - 1];
-                    ClasseContribuicao classeContribuicaoAnterior = (ClasseContribuicao)classesContribuicao[e.RowIndex - 2];
+                    ClasseContribuicao classeContribuicaoAtual = classesContribuicao[e.RowIndex - 1];
+                    ClasseContribuicao classeContribuicaoAnterior = classesContribuicao[e.RowIndex - 2];
                     decimal valorAtual = classeContribuicaoAtual.ValorClasse;
                     decimal valorAnterior = classeContribuicaoAnterior.ValorClasse + new Decimal(1, 0, 0, false, 2);
 
