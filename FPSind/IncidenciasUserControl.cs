@@ -138,7 +138,7 @@ namespace FPSind
 			this.incidenciasGrid.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
 			this.incidenciaFormDataBinder.SetBindActions(this.incidenciasGrid, (WK.Windows.Forms.DataBindActions)((WK.Windows.Forms.DataBindActions.TextChanged | WK.Windows.Forms.DataBindActions.FormaterNull)));
-			this.incidenciaFormDataBinder.SetBindFormat(this.incidenciasGrid, (WK.Windows.Forms.DataBindFormat)0);
+			this.incidenciaFormDataBinder.SetBindFormat(this.incidenciasGrid, WK.Windows.Forms.DataBindFormat.Default);
 			this.incidenciaFormDataBinder.SetBindProperty(this.incidenciasGrid, null);
 			this.incidenciasGrid.CanSort = false;
 			this.incidenciasGrid.Columns.AddRange(new WK.Windows.Forms.WKGridColumn[] {
@@ -172,7 +172,7 @@ namespace FPSind
 			this.incidenciasGroupBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
 			this.incidenciaFormDataBinder.SetBindActions(this.incidenciasGroupBox, (WK.Windows.Forms.DataBindActions)((WK.Windows.Forms.DataBindActions.TextChanged | WK.Windows.Forms.DataBindActions.FormaterNull)));
-			this.incidenciaFormDataBinder.SetBindFormat(this.incidenciasGroupBox, (WK.Windows.Forms.DataBindFormat)0);
+			this.incidenciaFormDataBinder.SetBindFormat(this.incidenciasGroupBox, WK.Windows.Forms.DataBindFormat.Default);
 			this.incidenciaFormDataBinder.SetBindProperty(this.incidenciasGroupBox, null);
 			this.incidenciasGroupBox.Controls.Add(this.tipoIncidenciaComboBox);
 			this.incidenciasGroupBox.Controls.Add(this.removerIncidenciasButton);
@@ -190,7 +190,7 @@ namespace FPSind
 			// tipoIncidenciaComboBox
 			// 
 			this.incidenciaFormDataBinder.SetBindActions(this.tipoIncidenciaComboBox, (WK.Windows.Forms.DataBindActions)((WK.Windows.Forms.DataBindActions.TextChanged | WK.Windows.Forms.DataBindActions.FormaterNull)));
-			this.incidenciaFormDataBinder.SetBindFormat(this.tipoIncidenciaComboBox, (WK.Windows.Forms.DataBindFormat)0);
+			this.incidenciaFormDataBinder.SetBindFormat(this.tipoIncidenciaComboBox, WK.Windows.Forms.DataBindFormat.Default);
 			this.incidenciaFormDataBinder.SetBindProperty(this.tipoIncidenciaComboBox, "");
 			this.tipoIncidenciaComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.tipoIncidenciaComboBox.Filtro = new string[0];
@@ -204,7 +204,7 @@ namespace FPSind
 			// 
 			this.removerIncidenciasButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.incidenciaFormDataBinder.SetBindActions(this.removerIncidenciasButton, (WK.Windows.Forms.DataBindActions)((WK.Windows.Forms.DataBindActions.TextChanged | WK.Windows.Forms.DataBindActions.FormaterNull)));
-			this.incidenciaFormDataBinder.SetBindFormat(this.removerIncidenciasButton, (WK.Windows.Forms.DataBindFormat)0);
+			this.incidenciaFormDataBinder.SetBindFormat(this.removerIncidenciasButton, WK.Windows.Forms.DataBindFormat.Default);
 			this.incidenciaFormDataBinder.SetBindProperty(this.removerIncidenciasButton, null);
 			this.removerIncidenciasButton.Location = new System.Drawing.Point(468, 110);
 			this.removerIncidenciasButton.Name = "removerIncidenciasButton";
@@ -216,7 +216,7 @@ namespace FPSind
 			// 
 			this.alterarIncidenciasButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.incidenciaFormDataBinder.SetBindActions(this.alterarIncidenciasButton, (WK.Windows.Forms.DataBindActions)((WK.Windows.Forms.DataBindActions.TextChanged | WK.Windows.Forms.DataBindActions.FormaterNull)));
-			this.incidenciaFormDataBinder.SetBindFormat(this.alterarIncidenciasButton, (WK.Windows.Forms.DataBindFormat)0);
+			this.incidenciaFormDataBinder.SetBindFormat(this.alterarIncidenciasButton, WK.Windows.Forms.DataBindFormat.Default);
 			this.incidenciaFormDataBinder.SetBindProperty(this.alterarIncidenciasButton, null);
 			this.alterarIncidenciasButton.Location = new System.Drawing.Point(388, 110);
 			this.alterarIncidenciasButton.Name = "alterarIncidenciasButton";
@@ -228,7 +228,7 @@ namespace FPSind
 			// 
 			this.adicionarIncidenciasButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.incidenciaFormDataBinder.SetBindActions(this.adicionarIncidenciasButton, (WK.Windows.Forms.DataBindActions)((WK.Windows.Forms.DataBindActions.TextChanged | WK.Windows.Forms.DataBindActions.FormaterNull)));
-			this.incidenciaFormDataBinder.SetBindFormat(this.adicionarIncidenciasButton, (WK.Windows.Forms.DataBindFormat)0);
+			this.incidenciaFormDataBinder.SetBindFormat(this.adicionarIncidenciasButton, WK.Windows.Forms.DataBindFormat.Default);
 			this.incidenciaFormDataBinder.SetBindProperty(this.adicionarIncidenciasButton, null);
 			this.adicionarIncidenciasButton.Location = new System.Drawing.Point(308, 110);
 			this.adicionarIncidenciasButton.Name = "adicionarIncidenciasButton";
@@ -239,7 +239,7 @@ namespace FPSind
 			// incideSobreLabel
 			// 
 			this.incidenciaFormDataBinder.SetBindActions(this.incideSobreLabel, (WK.Windows.Forms.DataBindActions)((WK.Windows.Forms.DataBindActions.TextChanged | WK.Windows.Forms.DataBindActions.FormaterNull)));
-			this.incidenciaFormDataBinder.SetBindFormat(this.incideSobreLabel, (WK.Windows.Forms.DataBindFormat)0);
+			this.incidenciaFormDataBinder.SetBindFormat(this.incideSobreLabel, WK.Windows.Forms.DataBindFormat.Default);
 			this.incidenciaFormDataBinder.SetBindProperty(this.incideSobreLabel, null);
 			this.incideSobreLabel.Location = new System.Drawing.Point(16, 114);
 			this.incideSobreLabel.Name = "incideSobreLabel";
@@ -250,7 +250,7 @@ namespace FPSind
 			// IncidenciasUserControl
 			// 
 			this.incidenciaFormDataBinder.SetBindActions(this, (WK.Windows.Forms.DataBindActions)((WK.Windows.Forms.DataBindActions.TextChanged | WK.Windows.Forms.DataBindActions.FormaterNull)));
-			this.incidenciaFormDataBinder.SetBindFormat(this, (WK.Windows.Forms.DataBindFormat)0);
+			this.incidenciaFormDataBinder.SetBindFormat(this, WK.Windows.Forms.DataBindFormat.Default);
 			this.incidenciaFormDataBinder.SetBindProperty(this, null);
 			this.Controls.Add(this.incidenciasGroupBox);
 			this.Name = "IncidenciasUserControl";

@@ -686,9 +686,8 @@ namespace FPSind
                     // is at RowIndex - 2. On the last row the band is open-ended: it starts 0,01
                     // above the previous band's ceiling, and its own ValorClasse is not shown.
                     ClasseContribuicao classeContribuicaoAnterior = classesContribuicao[e.RowIndex - 2];
-                    // Decimal(1, 0, 0, false, 2) is 1 with scale 2, i.e. 0,01. Example: previous
-                    // ceiling 1000,00 gives a start of 1000,01.
-                    decimal valor = classeContribuicaoAnterior.ValorClasse + new Decimal(1, 0, 0, false, 2);
+                    // Example: previous ceiling 1000,00 gives a start of 1000,01.
+                    decimal valor = classeContribuicaoAnterior.ValorClasse + 0.01m;
 
                     e.Style.Text = "De " + StringHelper.FormatDecimalToString(valor) + " em diante";
                 }
@@ -701,7 +700,7 @@ namespace FPSind
                     ClasseContribuicao classeContribuicaoAtual = classesContribuicao[e.RowIndex - 1];
                     ClasseContribuicao classeContribuicaoAnterior = classesContribuicao[e.RowIndex - 2];
                     decimal valorAtual = classeContribuicaoAtual.ValorClasse;
-                    decimal valorAnterior = classeContribuicaoAnterior.ValorClasse + new Decimal(1, 0, 0, false, 2);
+                    decimal valorAnterior = classeContribuicaoAnterior.ValorClasse + 0.01m;
 
                     e.Style.Text = "De " + StringHelper.FormatDecimalToString(valorAnterior) + " a " + StringHelper.FormatDecimalToString(valorAtual);
                 }
