@@ -418,7 +418,7 @@ namespace FPSind
 					catch(WKException wkex)
 					{
 						((BaseForm)this.ParentForm).MessageBox(wkex.Message, "Radar Folha");
-						// A null edit object makes the Adicao/Alteracao branch skip the item, so a
+						// A null edit object makes the IncluiItem/AlteraItem branch skip the item, so a
 						// failed read never reaches the collection.
 						e.ObjetoEmEdicao = null;
 					}

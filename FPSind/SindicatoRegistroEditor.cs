@@ -180,7 +180,7 @@ namespace FPSind
 				SindicatoBase o = (SindicatoBase) registro.Inicial;
 				// The record is found by its initial object and replaced; a new union, which the
 				// list does not hold yet, is appended.
-				int i = lista.IndexOf(registro.Inicial);
+				int i = lista.IndexOf(o);
 				if(i != -1)
 				{
 					lista[i] = registro.Editado;
