@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using ELDETEC.Xml;
-using WK;
 using WK.Windows.Forms;
 
 namespace ELDETEC.Radar.Windows

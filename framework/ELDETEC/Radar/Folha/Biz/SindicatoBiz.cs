@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using ELDETEC.Radar.Data;
 using ELDETEC.Radar.Folha.Objetos;
 using WK;

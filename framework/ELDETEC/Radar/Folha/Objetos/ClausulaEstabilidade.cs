@@ -1,5 +1,3 @@
-using System;
-
 namespace ELDETEC.Radar.Folha.Objetos
 {
 	/// <summary>
