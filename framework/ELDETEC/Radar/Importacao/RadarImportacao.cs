@@ -12,9 +12,9 @@ namespace ELDETEC.Radar.Importacao
 	public static class RadarImportacao
 	{
 		/// <summary>
-		/// Os leiautes do módulo cadastrados para a importação main.
+		/// Os leiautes do módulo cadastrados para a importação, pelo atributo Importacao.
 		/// </summary>
-		public static FormatoImportacao[] GetFormatoImportacao(Modulo modulo, string main)
+		public static FormatoImportacao[] GetFormatoImportacao(Modulo modulo, string importacao)
 		{
 			List<FormatoImportacao> formatos = new List<FormatoImportacao>();
 			string arquivo = RadarInstalacao.GetDiretorioDados(modulo, RadarInstance.EmpresaAtual.Empresa) + "formatoimportacao.xml";
@@ -24,7 +24,7 @@ namespace ELDETEC.Radar.Importacao
 				documento.Load(arquivo);
 				foreach (XmlElement formato in documento.DocumentElement.SelectNodes("Formato"))
 				{
-					if (formato.GetAttribute("Importacao") == main)
+					if (formato.GetAttribute("Importacao") == importacao)
 					{
 						formatos.Add(new FormatoImportacao(formato));
 					}

@@ -26,11 +26,11 @@ namespace ELDETEC.Radar.Importacao
 		/// <summary>
 		/// As propriedades graváveis do objeto da importação que guardam um valor simples.
 		/// </summary>
-		public static CampoDisponivelReflection[] BuscaCamposDisponiveis(Modulo modulo, string main)
+		public static CampoDisponivelReflection[] BuscaCamposDisponiveis(Modulo modulo, string importacao)
 		{
 			List<CampoDisponivelReflection> campos = new List<CampoDisponivelReflection>();
 			Type[] tipos;
-			if (importacoes.TryGetValue(main, out tipos))
+			if (importacoes.TryGetValue(importacao, out tipos))
 			{
 				foreach (PropertyInfo propriedade in tipos[0].GetProperties())
 				{
@@ -44,20 +44,20 @@ namespace ELDETEC.Radar.Importacao
 			return campos.ToArray();
 		}
 
-		public static string TipoObjetoCamposDisponiveis(Modulo modulo, string main)
+		public static string TipoObjetoCamposDisponiveis(Modulo modulo, string importacao)
 		{
-			return NomeTipo(main, 0);
+			return NomeTipo(importacao, 0);
 		}
 
-		public static string TipoBizCamposDisponiveis(Modulo modulo, string main)
+		public static string TipoBizCamposDisponiveis(Modulo modulo, string importacao)
 		{
-			return NomeTipo(main, 1);
+			return NomeTipo(importacao, 1);
 		}
 
-		private static string NomeTipo(string main, int indice)
+		private static string NomeTipo(string importacao, int indice)
 		{
 			Type[] tipos;
-			if (!importacoes.TryGetValue(main, out tipos))
+			if (!importacoes.TryGetValue(importacao, out tipos))
 			{
 				return null;
 			}
