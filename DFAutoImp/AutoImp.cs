@@ -96,13 +96,12 @@ namespace DFAutoImp
                         }
                         else if (importacao.ToUpper() == "CopiaParaPastaModulo".ToUpper())
                         {
-                            String modulo_ = arquivoNomeSplit[2];
+                            String modulo = arquivoNomeSplit[2];
                             String destino = "";
-                            String[] shortNames = Enum.GetNames(typeof(Modulo));
                             
                             try
                             {
-                                destino = RadarInstalacao.GetDiretorioDados((Modulo)Enum.Parse(typeof(Modulo), modulo_), empresa);
+                                destino = RadarInstalacao.GetDiretorioDados((Modulo)Enum.Parse(typeof(Modulo), modulo), empresa);
                                 destino = destino + arquivoNomeSplit[3].Replace("#", "\\").Replace("^", ":").Replace(";", ".");
                                 System.IO.File.Copy(caminhoSubDir + rArquivoNome, destino);
                             }
@@ -157,7 +156,7 @@ namespace DFAutoImp
                     case "EscalaImp":
                     case "DepartamentoImp":
                         main = resource;
-                        mod = 0;
+                        mod = Modulo.DF;
                         break;
                     case "ComposicaoValoresImp":
                         main = resource;
@@ -213,12 +212,12 @@ namespace DFAutoImp
                     
                     CampoDisponivelReflection[] reflect = RadarImportacaoReflection.BuscaCamposDisponiveis(mod, main);
                     String objectType = RadarImportacaoReflection.TipoObjetoCamposDisponiveis(mod, main);
-                    String bisType = RadarImportacaoReflection.TipoBizCamposDisponiveis(mod, main);
+                    String bizType = RadarImportacaoReflection.TipoBizCamposDisponiveis(mod, main);
                     ImportacaoReflection impReflection;
                     if (imp == null)
-                        impReflection = new ImportacaoReflection(reflect, objectType, bisType, mod.ToString());
+                        impReflection = new ImportacaoReflection(reflect, objectType, bizType, mod.ToString());
                     else
-                        impReflection = Activator.CreateInstance(imp, new object[] { reflect, objectType, bisType }) as ImportacaoReflection;
+                        impReflection = Activator.CreateInstance(imp, new object[] { reflect, objectType, bizType }) as ImportacaoReflection;
 
                     //Inicializa o log para memória
                     MemoryStream logStream = new MemoryStream();
@@ -270,13 +269,12 @@ namespace DFAutoImp
             {
                 if (p.Length < 2)
                     continue;
-                string paramUpper = p;
                 string parameter = p.Substring(2, p.Length - 2).Replace("\"", string.Empty).Trim();
-                if (paramUpper.ToLower().StartsWith("/u")) usuario = parameter;
-                if (paramUpper.ToLower().StartsWith("/e")) empresa = parameter;
-                if (paramUpper.ToLower().StartsWith("/f")) arquivo = parameter;
-                if (paramUpper.ToLower().StartsWith("/i")) importacao = parameter;
-                if (paramUpper.ToLower().StartsWith("/d")) diretorio = parameter;
+                if (p.ToLower().StartsWith("/u")) usuario = parameter;
+                if (p.ToLower().StartsWith("/e")) empresa = parameter;
+                if (p.ToLower().StartsWith("/f")) arquivo = parameter;
+                if (p.ToLower().StartsWith("/i")) importacao = parameter;
+                if (p.ToLower().StartsWith("/d")) diretorio = parameter;
             }
             if ((empresa == string.Empty) || (arquivo == string.Empty) || (importacao == string.Empty))
             {
