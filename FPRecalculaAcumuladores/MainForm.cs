@@ -54,7 +54,7 @@ namespace FPRecalculaAcumuladores
                     // Each checked type is recalculated over the whole period range in turn; an
                     // exception on one type stops the loop, so later types are not run and no
                     // success message appears.
-                    foreach (TipoAcumulador tipo in (object[])acumuladoresCheckable.SelectedEnumValues)
+                    foreach (TipoAcumulador tipo in acumuladoresCheckable.SelectedEnumValues)
                     {
                         acumuladoresDataService.RecalculaAcumuladores(CompetenciaInicial, CompetenciaFinal, tipo);
                     }
@@ -99,7 +99,7 @@ namespace FPRecalculaAcumuladores
                     filtro.Add(item);
                 }
             }
-            acumuladoresCheckable.Filtro = filtro.ToArray(); ;
+            acumuladoresCheckable.Filtro = filtro.ToArray();
         }
     }
 }

@@ -220,7 +220,7 @@ namespace ELDETEC.Radar.Folha.Data
 				// operation wins.
 				foreach (Acumulador acumuladorEvento in evento.GetAcumuladores())
 				{
-					if (((Acumulador)acumuladorEvento).Tipo == TipoAcumuladorSelecionado)
+					if (acumuladorEvento.Tipo == TipoAcumuladorSelecionado)
 					{
 						TipoOperacaoUtilizada = acumuladorEvento.Operacao;
 					}

@@ -262,7 +262,7 @@ namespace ELDETEC.Radar.Folha.Data
 
                 if (evento == null)
                 {
-                    evento = contexto.EventoBiz.Le(eventoCalculado.IdTabelaEventos, eventoCalculado.IdEvento) as Evento;
+                    evento = contexto.EventoBiz.Le(eventoCalculado.IdTabelaEventos, eventoCalculado.IdEvento);
                     if (evento == null)
                     {
                         // An unknown item or rule yields null and the item is left out of both the
