@@ -151,12 +151,12 @@ namespace ELDETEC.Radar.Folha.Data
 		/// Gera os acumuladores informados para a folha do funcionário
 		/// </summary>
 		/// <param name="folha">Instância do FolhaFuncionario</param>
-		/// <param name="TipoAcumuladorSelecionado">Tipo de Acumulador selecionado no sistema</param>
-		private void GeraValoresAcumuladores(ref FolhaFuncionario folha, TipoAcumulador TipoAcumuladorSelecionado)
+		/// <param name="tipoAcumuladorSelecionado">Tipo de Acumulador selecionado no sistema</param>
+		private void GeraValoresAcumuladores(ref FolhaFuncionario folha, TipoAcumulador tipoAcumuladorSelecionado)
 		{
 			// Only the selected accumulator type is rebuilt; the old totalizer of that type is
 			// removed first so the new one replaces it rather than being added twice.
-			Totalizador AcumuladorAtual = new Totalizador(TipoAcumuladorSelecionado);
+			Totalizador AcumuladorAtual = new Totalizador(tipoAcumuladorSelecionado);
 			AcumuladorAtual.Competencia = folha.Competencia;
 			AcumuladorAtual.IdFuncionario = folha.IdFuncionario;
 
@@ -190,13 +190,13 @@ namespace ELDETEC.Radar.Folha.Data
 				// Employees of category 11 are left out of every FGTS-related accumulator, so for
 				// them those totals end at zero.
 				if ((informacaoAdicional.CodigoCategoria == 11)
-						&& ((TipoAcumuladorSelecionado == TipoAcumulador.FGTSEmAntecipacaoMulta)
-							|| (TipoAcumuladorSelecionado == TipoAcumulador.FGTSGerado)
-							|| (TipoAcumuladorSelecionado == TipoAcumulador.FGTSEmAtraso)
-							|| (TipoAcumuladorSelecionado == TipoAcumulador.SalarioBaseFGTS)
-							|| (TipoAcumuladorSelecionado == TipoAcumulador.FGTSRescisao)
-							|| (TipoAcumuladorSelecionado == TipoAcumulador.FGTSCalculado_13Dif)
-							|| (TipoAcumuladorSelecionado == TipoAcumulador.FGTSGerado_13Salario)))
+						&& ((tipoAcumuladorSelecionado == TipoAcumulador.FGTSEmAntecipacaoMulta)
+							|| (tipoAcumuladorSelecionado == TipoAcumulador.FGTSGerado)
+							|| (tipoAcumuladorSelecionado == TipoAcumulador.FGTSEmAtraso)
+							|| (tipoAcumuladorSelecionado == TipoAcumulador.SalarioBaseFGTS)
+							|| (tipoAcumuladorSelecionado == TipoAcumulador.FGTSRescisao)
+							|| (tipoAcumuladorSelecionado == TipoAcumulador.FGTSCalculado_13Dif)
+							|| (tipoAcumuladorSelecionado == TipoAcumulador.FGTSGerado_13Salario)))
 				{
 					continue;
 				}
@@ -204,12 +204,12 @@ namespace ELDETEC.Radar.Folha.Data
 				// Difference items for 13th salary IRRF or INSS go into ValorCalculado, separate
 				// from ValorAcumulado, and may also count there if the item is linked to the
 				// accumulator.
-				if ((TipoAcumuladorSelecionado == TipoAcumulador.IRRF13Salario) &&
+				if ((tipoAcumuladorSelecionado == TipoAcumulador.IRRF13Salario) &&
 					(evento.Regra.Contains("ELDETEC.Radar.Folha.Regras.RegraIRRF13SalarioDiferencas, ELDETEC.Radar.Folha.Regras")))
 				{
 					AcumuladorAtual.ValorCalculado += eventoCalc.ValorCalculado;
 				}
-				else if ((TipoAcumuladorSelecionado == TipoAcumulador.INSS13Salario) &&
+				else if ((tipoAcumuladorSelecionado == TipoAcumulador.INSS13Salario) &&
 					(evento.Regra.Contains("ELDETEC.Radar.Folha.Regras.RegraINSS13SalarioDiferencas, ELDETEC.Radar.Folha.Regras")))
 				{
 					AcumuladorAtual.ValorCalculado += eventoCalc.ValorCalculado;
@@ -220,7 +220,7 @@ namespace ELDETEC.Radar.Folha.Data
 				// operation wins.
 				foreach (Acumulador acumuladorEvento in evento.GetAcumuladores())
 				{
-					if (acumuladorEvento.Tipo == TipoAcumuladorSelecionado)
+					if (acumuladorEvento.Tipo == tipoAcumuladorSelecionado)
 					{
 						TipoOperacaoUtilizada = acumuladorEvento.Operacao;
 					}
@@ -246,7 +246,7 @@ namespace ELDETEC.Radar.Folha.Data
 					{
 						throw new InvalidOperationException(String.Format(
 							"Acumulador '{0}' não definido para o evento. IdEvento={1}, IdTabelaEventos={2}.",
-							WK.EnumHelper.GetDescricao(TipoAcumuladorSelecionado), evento.Id, evento.IdTabelaEventos));
+							WK.EnumHelper.GetDescricao(tipoAcumuladorSelecionado), evento.Id, evento.IdTabelaEventos));
 					}
 				}
 			}
