@@ -16,11 +16,11 @@ namespace FPAdicional
         [STAThread]
 		public static void Main()
         {
-            RadarWinApp App = new RadarWinApp();
-            App.Nome = "Cadastro de Adicionais";
+            RadarWinApp app = new RadarWinApp();
+            app.Nome = "Cadastro de Adicionais";
             // Set before Run, so the module is chosen before the main form opens.
             RadarInstance.Modulo = Modulo.FP;
-            App.Run(typeof(MainForm));
+            app.Run(typeof(MainForm));
         }
     }
 }
