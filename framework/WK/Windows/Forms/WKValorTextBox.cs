@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace WK.Windows.Forms
 {
 	/// <summary>
-	/// Caixa de um valor decimal, escrito à brasileira com CasasDecimais casas e até
-	/// MaximoInteiros dígitos inteiros. Uma porcentagem (TipoValor) é mostrada com "%".
+	/// Caixa de um valor decimal, escrito à brasileira com CasasDecimais casas. Uma porcentagem
+	/// (TipoValor) é mostrada com "%". MaximoInteiros é guardado, não conferido.
 	/// </summary>
 	public class WKValorTextBox : WKTextBox
 	{
