@@ -5,9 +5,9 @@ namespace FPSind
     partial class ClausulasForm
     {
         /// <summary>
-        /// Parte da inicialização dos controles.
+        /// Controles da aba Estabilidade, com o fim da aba Indenizações e o começo da aba Descontos.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeEstabilidade()
         {
             // 
             // indenizacoesGrid

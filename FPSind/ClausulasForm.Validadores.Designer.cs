@@ -18,7 +18,7 @@ namespace FPSind
         /// <summary>
         /// Wires each section's validators and button bindings, then resumes layout last.
         /// </summary>
-        private void InitializeComponentPart10()
+        private void InitializeValidadores()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ClausulasForm));
             this.reajustesFormDataBinder.SetBindActions(this.okButton, WK.Windows.Forms.DataBindActions.Enabled);

@@ -8,7 +8,7 @@ using ELDETEC.Radar.Folha.Objetos;
 
 namespace FPSind {
     partial class ClausulasForm {
-        private void InitializeComponentPart9() {
+        private void InitializeDiversos() {
 			this.pisoFormDataBinder.SetBindActions(this.adtoSalarialValorTextBox, WK.Windows.Forms.DataBindActions.Applying | WK.Windows.Forms.DataBindActions.Saving);
 			this.descontoFormDataBinder.SetBindActions(this.adtoSalarialValorTextBox, WK.Windows.Forms.DataBindActions.Applying | WK.Windows.Forms.DataBindActions.Saving);
 			this.adicionaisFormDataBinder.SetBindActions(this.adtoSalarialValorTextBox, WK.Windows.Forms.DataBindActions.Applying | WK.Windows.Forms.DataBindActions.Saving);

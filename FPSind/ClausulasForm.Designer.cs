@@ -13,8 +13,8 @@ namespace FPSind
 	public partial class ClausulasForm : RadarDataForm
 	{
 		/// <summary>
-		/// Layout is suspended here; setup finishes in InitializeComponentPart2 through Part10,
-		/// called in order.
+		/// Layout is suspended here; setup goes on tab by tab in the Initialize methods called at
+		/// the end, and InitializeValidadores resumes it.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -678,15 +678,15 @@ namespace FPSind
 			this.pisoFormDataBinder.SetBindActions(this.complementoHistoricoTextBox, WK.Windows.Forms.DataBindActions.SetProperty);
 			this.mediasFormDataBinder.SetBindActions(this.complementoHistoricoTextBox, WK.Windows.Forms.DataBindActions.SetProperty);
 			this.descontoFormDataBinder.SetBindActions(this.complementoHistoricoTextBox, WK.Windows.Forms.DataBindActions.SetProperty);
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
-			this.InitializeComponentPart6();
-			this.InitializeComponentPart7();
-			this.InitializeComponentPart8();
-			this.InitializeComponentPart9();
-			this.InitializeComponentPart10();
+			this.InitializeReajustes();
+			this.InitializeAdicionais();
+			this.InitializeMedias();
+			this.InitializeIndenizacoes();
+			this.InitializeEstabilidade();
+			this.InitializeDescontos();
+			this.InitializeAvisoPrevio();
+			this.InitializeDiversos();
+			this.InitializeValidadores();
 		}
 	}
 }

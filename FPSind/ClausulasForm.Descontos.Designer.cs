@@ -17,7 +17,7 @@ namespace FPSind
 		/// <summary>
 		/// Only descontoFormDataBinder binds properties here; the other seven binders get null.
 		/// </summary>
-		private void InitializeComponentPart7()
+		private void InitializeDescontos()
     {
       this.adicionaisFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, DataBindFormat.Nenhum);
       this.avisoPrevioFormDataBinder.SetBindFormat(this.formaDescontoValorRadioButton, DataBindFormat.Nenhum);

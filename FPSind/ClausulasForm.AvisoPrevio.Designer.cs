@@ -8,7 +8,7 @@ namespace FPSind
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializeAvisoPrevio()
         {
             this.indenizacoesFormDataBinder.SetBindFormat(this.alterarAvisoPrevioButton, WK.Windows.Forms.DataBindFormat.Double);
             this.adicionaisFormDataBinder.SetBindFormat(this.alterarAvisoPrevioButton, WK.Windows.Forms.DataBindFormat.Double);

@@ -18,7 +18,7 @@ namespace FPSind
 		/// Every binder registers each control, but only the adicionais binder maps Teto, Valor and
 		/// IdAdicional.
 		/// </summary>
-		private void InitializeComponentPart3()
+		private void InitializeAdicionais()
 		{
 			this.mediasFormDataBinder.SetBindActions(this.tetoTextBox, ((WK.Windows.Forms.DataBindActions)(WK.Windows.Forms.DataBindActions.UpdateData)));
 			this.pisoFormDataBinder.SetBindActions(this.tetoTextBox, ((WK.Windows.Forms.DataBindActions)(WK.Windows.Forms.DataBindActions.UpdateData)));

@@ -18,7 +18,7 @@ namespace FPSind
         /// <summary>
         /// Each control joins all eight binders; only the medias binder maps data properties.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeMedias()
         {
             this.mediasFormDataBinder.SetBindFormat(this.alterarMediasButton, WK.Windows.Forms.DataBindFormat.None);
             this.avisoPrevioFormDataBinder.SetBindFormat(this.alterarMediasButton, WK.Windows.Forms.DataBindFormat.None);

@@ -18,7 +18,7 @@ namespace FPSind
         /// Only reajustesFormDataBinder maps fields to properties here; every other binder gets
         /// null.
         /// </summary>
-        void InitializeComponentPart2()
+        void InitializeReajustes()
         {
             //
             //complementoHistoricoTextBox

@@ -18,7 +18,7 @@ namespace FPSind
         /// Método exigido para suporte do Designer - não o modifique 
         /// com o editor de código.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeIndenizacoes()
         {
             this.reajustesFormDataBinder.SetBindFormat(this.tipoPeriodoMediasComboBox, WK.Windows.Forms.DataBindFormat.None);
             this.avisoPrevioFormDataBinder.SetBindFormat(this.tipoPeriodoMediasComboBox, WK.Windows.Forms.DataBindFormat.None);
