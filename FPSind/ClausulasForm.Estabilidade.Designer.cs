@@ -459,7 +459,7 @@ namespace FPSind
             this.estabilidadeFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindFormat.None);
             this.mediasFormDataBinder.SetBindFormat(this.tetoDescontoValorTextBox, WK.Windows.Forms.DataBindFormat.None);
             this.avisoPrevioFormDataBinder.SetBindProperty(this.tetoDescontoValorTextBox, null);
-            this.adicionaisFormDataBinder.SetBindProperty(this.tetoDescontoValorTextBox, "");
+            this.adicionaisFormDataBinder.SetBindProperty(this.tetoDescontoValorTextBox, null);
             this.descontoFormDataBinder.SetBindProperty(this.tetoDescontoValorTextBox, "Teto");
             this.reajustesFormDataBinder.SetBindProperty(this.tetoDescontoValorTextBox, null);
             this.mediasFormDataBinder.SetBindProperty(this.tetoDescontoValorTextBox, null);

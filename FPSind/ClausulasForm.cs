@@ -307,7 +307,7 @@ namespace FPSind
 			// The untouched clone is the baseline that edits to the live object are compared
 			// against; it must be taken here, before any grid or editor is bound to the live
 			// object, or it would pick up edits.
-			this.oldConvencaoColetiva = ((ICloneable)convencaoColetiva).Clone() as ConvencaoColetiva; 
+			this.oldConvencaoColetiva = convencaoColetiva.Clone() as ConvencaoColetiva; 
 
 			// The percentages and flags are copied onto the controls once here; OK writes them
 			// back to the agreement.
