@@ -82,7 +82,7 @@ namespace FPSind
             this.cancelarButton.Size = new System.Drawing.Size(75, 23);
             this.cancelarButton.TabIndex = 2;
             this.cancelarButton.Text = "Cancelar";
-            this.cancelarButton.Click += new System.EventHandler(this.CancelarButton_Click);
+            this.cancelarButton.Click += new System.EventHandler(this.cancelarButton_Click);
             // 
             // reajusteFormValidator
             // 

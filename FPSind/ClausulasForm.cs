@@ -1017,7 +1017,7 @@ namespace FPSind
 		/// As cláusulas foram editadas na própria convenção do chamador: voltam as de quando a
 		/// janela abriu.
 		/// </summary>
-		private void CancelarButton_Click(object sender, EventArgs e)
+		private void cancelarButton_Click(object sender, EventArgs e)
 		{
 			newConvencaoColetiva.Clausulas = oldConvencaoColetiva.Clausulas;
 		}
