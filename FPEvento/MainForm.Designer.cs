@@ -59,14 +59,14 @@ namespace FPEvento
             this.exibirMenuItem = new System.Windows.Forms.MenuItem();
             this.exibirFerramentasMenuItem = new System.Windows.Forms.MenuItem();
             this.exibirBarraStatusMenuItem = new System.Windows.Forms.MenuItem();
-            this.separadorcadastrosMenuItem = new System.Windows.Forms.MenuItem();
+            this.separator4MenuItem = new System.Windows.Forms.MenuItem();
             this.exibirAtualizarMenuItem = new System.Windows.Forms.MenuItem();
-            this.menuItem2 = new System.Windows.Forms.MenuItem();
+            this.separator5MenuItem = new System.Windows.Forms.MenuItem();
             this.exibirFiltroMenuItem = new System.Windows.Forms.MenuItem();
             this.ajudaMenuItem = new System.Windows.Forms.MenuItem();
             this.ajudaAjudaRadarMenuItem = new System.Windows.Forms.MenuItem();
             this.ajudaConteudoIndiceMenuItem = new System.Windows.Forms.MenuItem();
-            this.separator5MenuItem = new System.Windows.Forms.MenuItem();
+            this.separator6MenuItem = new System.Windows.Forms.MenuItem();
             this.ajudaSobreMenuItem = new System.Windows.Forms.MenuItem();
             this.label1 = new System.Windows.Forms.Label();
             this.tabControl = new WK.Windows.Forms.WKTabControl();
@@ -524,9 +524,9 @@ namespace FPEvento
             this.exibirMenuItem.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.exibirFerramentasMenuItem,
             this.exibirBarraStatusMenuItem,
-            this.separadorcadastrosMenuItem,
+            this.separator4MenuItem,
             this.exibirAtualizarMenuItem,
-            this.menuItem2,
+            this.separator5MenuItem,
             this.exibirFiltroMenuItem,
             this.exibirConfigurarListaMenuItem});
             this.exibirMenuItem.Text = "E&xibir";
@@ -543,11 +543,11 @@ namespace FPEvento
             this.exibirBarraStatusMenuItem.Index = 1;
             this.exibirBarraStatusMenuItem.Text = "Barra de &Status";
             // 
-            // separadorcadastrosMenuItem
+            // separator4MenuItem
             // 
-            this.radarCommandList.SetCommand(this.separadorcadastrosMenuItem, null);
-            this.separadorcadastrosMenuItem.Index = 2;
-            this.separadorcadastrosMenuItem.Text = "-";
+            this.radarCommandList.SetCommand(this.separator4MenuItem, null);
+            this.separator4MenuItem.Index = 2;
+            this.separator4MenuItem.Text = "-";
             // 
             // exibirAtualizarMenuItem
             // 
@@ -556,11 +556,11 @@ namespace FPEvento
             this.exibirAtualizarMenuItem.Shortcut = System.Windows.Forms.Shortcut.F5;
             this.exibirAtualizarMenuItem.Text = "&Atualizar";
             // 
-            // menuItem2
+            // separator5MenuItem
             // 
-            this.radarCommandList.SetCommand(this.menuItem2, null);
-            this.menuItem2.Index = 4;
-            this.menuItem2.Text = "-";
+            this.radarCommandList.SetCommand(this.separator5MenuItem, null);
+            this.separator5MenuItem.Index = 4;
+            this.separator5MenuItem.Text = "-";
             // 
             // exibirFiltroMenuItem
             // 
@@ -575,7 +575,7 @@ namespace FPEvento
             this.ajudaMenuItem.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.ajudaAjudaRadarMenuItem,
             this.ajudaConteudoIndiceMenuItem,
-            this.separator5MenuItem,
+            this.separator6MenuItem,
             this.ajudaSobreMenuItem});
             this.ajudaMenuItem.Text = "Aj&uda";
             // 
@@ -591,11 +591,11 @@ namespace FPEvento
             this.ajudaConteudoIndiceMenuItem.Index = 1;
             this.ajudaConteudoIndiceMenuItem.Text = "&Conteúdo e Índice";
             // 
-            // separator5MenuItem
+            // separator6MenuItem
             // 
-            this.radarCommandList.SetCommand(this.separator5MenuItem, null);
-            this.separator5MenuItem.Index = 2;
-            this.separator5MenuItem.Text = "-";
+            this.radarCommandList.SetCommand(this.separator6MenuItem, null);
+            this.separator6MenuItem.Index = 2;
+            this.separator6MenuItem.Text = "-";
             // 
             // ajudaSobreMenuItem
             // 

@@ -53,14 +53,14 @@ namespace FPEvento
 		private System.Windows.Forms.MenuItem separator1MenuItem;
 		private System.Windows.Forms.MenuItem separator2MenuItem;
 		private System.Windows.Forms.MenuItem separator3MenuItem;
-		private System.Windows.Forms.MenuItem separadorcadastrosMenuItem;
+		private System.Windows.Forms.MenuItem separator4MenuItem;
 		private System.Windows.Forms.MenuItem ajudaMenuItem;
 		private System.Windows.Forms.MenuItem ajudaAjudaRadarMenuItem;
 		private System.Windows.Forms.MenuItem ajudaConteudoIndiceMenuItem;
-		private System.Windows.Forms.MenuItem separator5MenuItem;
+		private System.Windows.Forms.MenuItem separator6MenuItem;
 		private System.Windows.Forms.MenuItem ajudaSobreMenuItem;
 		private System.Windows.Forms.MenuItem exibirAtualizarMenuItem;
-		private System.Windows.Forms.MenuItem menuItem2;
+		private System.Windows.Forms.MenuItem separator5MenuItem;
 
 		private WK.Windows.Forms.FormDataBinder formDataBinder;
 		private WK.Windows.Forms.Validators.FormValidator formValidator;
