@@ -1054,7 +1054,7 @@ namespace FPEvento
             this.acumuladoresGrid.Size = new System.Drawing.Size(640, 236);
             this.acumuladoresGrid.TabIndex = 5;
             this.acumuladoresGrid.TabStop = false;
-            this.acumuladoresGrid.RowSelectionChanged += new RowSelectionChangedEventHandler(this.acumuladoresWkGrid_RowSelectionChanged);
+            this.acumuladoresGrid.RowSelectionChanged += new RowSelectionChangedEventHandler(this.acumuladoresGrid_RowSelectionChanged);
             this.acumuladoresGrid.EnabledChanged += new System.EventHandler(this.acumuladoresGrid_EnabledChanged);
             // 
             // tipowkGridColumn
@@ -1081,7 +1081,7 @@ namespace FPEvento
             this.removeAcumuladorButton.Size = new System.Drawing.Size(75, 23);
             this.removeAcumuladorButton.TabIndex = 4;
             this.removeAcumuladorButton.Text = "Remover";
-            this.removeAcumuladorButton.Click += new System.EventHandler(this.removerButton_Click);
+            this.removeAcumuladorButton.Click += new System.EventHandler(this.removeAcumuladorButton_Click);
             // 
             // label5
             // 
@@ -1109,7 +1109,7 @@ namespace FPEvento
             this.adicionaAcumuladorButton.Size = new System.Drawing.Size(75, 23);
             this.adicionaAcumuladorButton.TabIndex = 3;
             this.adicionaAcumuladorButton.Text = "Adicionar";
-            this.adicionaAcumuladorButton.Click += new System.EventHandler(this.adicionarButton_Click);
+            this.adicionaAcumuladorButton.Click += new System.EventHandler(this.adicionaAcumuladorButton_Click);
             // 
             // tipoAcumuladorComboBox
             // 

@@ -692,7 +692,7 @@ namespace FPEvento
 			e.Enabled = PodeEditar && this.tipoEventoComboBox.ValorSelecionado != null;
 		}
 
-		private void acumuladoresWkGrid_RowSelectionChanged(object sender, RowSelectionChangedEventArgs e)
+		private void acumuladoresGrid_RowSelectionChanged(object sender, RowSelectionChangedEventArgs e)
 		{
 			Acumulador acumulador = EventoEditado.Acumuladores[e.SelectedRows[0] - 1];
 			this.tipoAcumuladorComboBox.ValorSelecionado = acumulador.Tipo;
@@ -716,7 +716,7 @@ namespace FPEvento
 		/// Acrescenta o acumulador ao evento; um acumulador que o evento já tem, ou a linha
 		/// escolhida, recebe a operação.
 		/// </summary>
-		private void adicionarButton_Click(object sender, EventArgs e)
+		private void adicionaAcumuladorButton_Click(object sender, EventArgs e)
 		{
 			if (this.tipoAcumuladorComboBox.ValorSelecionado == null)
 				return;
@@ -735,7 +735,7 @@ namespace FPEvento
 			novoAcumuladorButton_Click(sender, e);
 		}
 
-		private void removerButton_Click(object sender, EventArgs e)
+		private void removeAcumuladorButton_Click(object sender, EventArgs e)
 		{
 			int indice = AcumuladorEscolhido();
 			if (indice < 0)
