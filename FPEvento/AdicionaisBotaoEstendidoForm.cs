@@ -60,7 +60,7 @@ namespace FPEvento
 			get
 			{
 				// Returns the ids in list order, taken from IdAdicional as UInt16.
-				return (ushort[])CollectionHelper.MontaArrayPropriedade((AdicionalId[])adicionais.ToArray(typeof(AdicionalId)), "IdAdicional", typeof(UInt16));
+				return (ushort[])CollectionHelper.MontaArrayPropriedade(adicionais.ToArray(typeof(AdicionalId)), "IdAdicional", typeof(UInt16));
 			}
 			set
 			{
@@ -75,7 +75,7 @@ namespace FPEvento
 					if (IdAdicional != 0)
 						adicionais.Add(new AdicionalId(IdAdicional));
 				}
-				adicionaisGrid.DataSource = (AdicionalId[])adicionais.ToArray(typeof(AdicionalId));
+				adicionaisGrid.DataSource = adicionais.ToArray(typeof(AdicionalId));
 				adicionaisGrid.Reload();
 				// After the list is replaced, the editor starts in inclusion mode.
 				adicionaisItensEditor.OnInclusao();
@@ -155,7 +155,7 @@ namespace FPEvento
 					
 							// ToArray yields a new array, so the grid shows a snapshot and
 							// DataSource must be reassigned after every change to the list.
-							adicionaisGrid.DataSource = (AdicionalId[])adicionais.ToArray(typeof(AdicionalId));
+							adicionaisGrid.DataSource = adicionais.ToArray(typeof(AdicionalId));
 							adicionaisGrid.Reload();
 
 							// Brings the last row into view after the grid reloads.
@@ -176,7 +176,7 @@ namespace FPEvento
 						if (adicionais.Count > 0)
 							  adicionais.RemoveAt(e.ItemIndex);
 
-						adicionaisGrid.DataSource = (AdicionalId[])adicionais.ToArray(typeof(AdicionalId));
+						adicionaisGrid.DataSource = adicionais.ToArray(typeof(AdicionalId));
 						adicionaisGrid.Reload();
 					}
 					adicionalTextBox.IdAdicional = 0;
@@ -190,7 +190,7 @@ namespace FPEvento
 			AdicionalId  adicionalId = e.DataSource as AdicionalId ;
 			// Each cell reads its item again by id. When the item is not found, every column shows
 			// the red message.
-			Adicional adicional = (Adicional)adicionalTextBox.AdicionalBiz.Le(adicionalId.IdAdicional);
+			Adicional adicional = adicionalTextBox.AdicionalBiz.Le(adicionalId.IdAdicional);
 
 			if (adicional == null)
 			{

@@ -223,8 +223,7 @@ namespace FPEvento
         /// </summary>
         public MainForm()
 		{
-			EventoRegistroEditor registroEditor = new EventoRegistroEditor();
-			base.Editor = registroEditor;
+			base.Editor = new EventoRegistroEditor();
 
 			// turn off this checking
 			Control.CheckForIllegalCrossThreadCalls = false;
@@ -304,7 +303,7 @@ namespace FPEvento
 			this.treeView.MenuCadastroTabelaEventoVisivel = !RadarFolhaAppSettings.ImpedirEdicaoTabelaEventosPadrao;
 			this.cadastrarNovaTabelaMenuItem.Visible      = !RadarFolhaAppSettings.ImpedirEdicaoTabelaEventosPadrao;
 
-            (adicionalTextBox.BotaoEstendido).Click += new EventHandler(adicionalTextBox_BotaoEstendido_Click);
+            adicionalTextBox.BotaoEstendido.Click += new EventHandler(adicionalTextBox_BotaoEstendido_Click);
 
 		}
 
