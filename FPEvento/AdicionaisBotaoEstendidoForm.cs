@@ -68,12 +68,12 @@ namespace FPEvento
 					adicionais = new ArrayList();
 				else
 					adicionais.Clear();
-				foreach (ushort IdAdicional in value)
+				foreach (ushort idAdicional in value)
 				{	
 					// Zero means no item chosen, so it is never stored, matching the check on
 					// save.
-					if (IdAdicional != 0)
-						adicionais.Add(new AdicionalId(IdAdicional));
+					if (idAdicional != 0)
+						adicionais.Add(new AdicionalId(idAdicional));
 				}
 				adicionaisGrid.DataSource = adicionais.ToArray(typeof(AdicionalId));
 				adicionaisGrid.Reload();

@@ -17,10 +17,10 @@ namespace FPEvento
                     continue;
                 if (s.ToUpper().Substring(0, 2).Equals("-C"))
                 {
-                    CriaTabEvUnicaForm CriaTEVmainForm = new CriaTabEvUnicaForm();
-                    Application.Run(CriaTEVmainForm);
+                    CriaTabEvUnicaForm criaTabEvUnicaForm = new CriaTabEvUnicaForm();
+                    Application.Run(criaTabEvUnicaForm);
                     // The event table id picked in the dialog becomes the process exit code.
-                    return CriaTEVmainForm.IdTabelaEventosSelecionada;
+                    return criaTabEvUnicaForm.IdTabelaEventosSelecionada;
                 }
                 else if (s.ToUpper().Substring(0,2).Equals("-P"))
                 {
