@@ -12,8 +12,7 @@ namespace FPEvento
     public partial class MainForm : RadarDataForm
     {
         /// <summary>
-        /// Designer-built layout; validators cap both code boxes to 1..65535, matching 4-digit
-        /// input.
+        /// Designer-built layout; validators cap both code boxes to 1..65535.
         /// </summary>
         private void InitializeComponent()
         {
