@@ -137,7 +137,7 @@ namespace DFAutoImp
 
         private static int ImportaArquivo(String empresa, String usuario, string arquivoNome, String resource, string leiaute)
         {
-            string main = string.Empty;
+            string importacao = string.Empty;
             Modulo mod = 0;
             Type imp = null;
             FileStream arquivoImportacaoStream = null;
@@ -145,7 +145,7 @@ namespace DFAutoImp
             Console.WriteLine(empresa);
             Console.WriteLine(usuario);
             Console.WriteLine(arquivoNome);
-            Console.WriteLine(main);
+            Console.WriteLine(importacao);
             
             try
             {
@@ -155,21 +155,21 @@ namespace DFAutoImp
                     case "HorarioImp":
                     case "EscalaImp":
                     case "DepartamentoImp":
-                        main = resource;
+                        importacao = resource;
                         mod = Modulo.DF;
                         break;
                     case "ComposicaoValoresImp":
-                        main = resource;
+                        importacao = resource;
                         mod = Modulo.FP;
                         CarregaImportaçãoTypeComposicao(out imp);
                         break;
                     case "AdicionaisImp":
-                        main = "EmpregadoImp";
+                        importacao = "EmpregadoImp";
                         mod = 								Modulo.FP;
                         CarregaImportaçãoTypeAdicionais(out imp);
                         break;
                     case "DependenteImp":
-                        main = resource;
+                        importacao = resource;
                         mod = 								Modulo.FP;
                         CarregaImportaçãoTypeDependentes(out imp);
                         break;
@@ -193,7 +193,7 @@ namespace DFAutoImp
                     }
                     else
                     {
-                        FormatoImportacao[] fmtArray = RadarImportacao.GetFormatoImportacao(mod, main);
+                        FormatoImportacao[] fmtArray = RadarImportacao.GetFormatoImportacao(mod, importacao);
                         foreach (WK.Importacao.FormatoImportacao f in fmtArray)
                         {
                             if (f.Nome == leiaute)
@@ -210,9 +210,9 @@ namespace DFAutoImp
 
                     arquivoImportacaoStream = new FileStream(arquivoNome, FileMode.Open);
                     
-                    CampoDisponivelReflection[] reflect = RadarImportacaoReflection.BuscaCamposDisponiveis(mod, main);
-                    String objectType = RadarImportacaoReflection.TipoObjetoCamposDisponiveis(mod, main);
-                    String bizType = RadarImportacaoReflection.TipoBizCamposDisponiveis(mod, main);
+                    CampoDisponivelReflection[] reflect = RadarImportacaoReflection.BuscaCamposDisponiveis(mod, importacao);
+                    String objectType = RadarImportacaoReflection.TipoObjetoCamposDisponiveis(mod, importacao);
+                    String bizType = RadarImportacaoReflection.TipoBizCamposDisponiveis(mod, importacao);
                     ImportacaoReflection impReflection;
                     if (imp == null)
                         impReflection = new ImportacaoReflection(reflect, objectType, bizType, mod.ToString());
