@@ -35,10 +35,10 @@ namespace FPSind
 		{
 			get
 			{
-				if(sindicatobiz == null)
-					sindicatobiz = new SindicatoBiz(RadarInstance.EmpresaAtual);
+				if(sindicatoBiz == null)
+					sindicatoBiz = new SindicatoBiz(RadarInstance.EmpresaAtual);
 
-				return sindicatobiz;
+				return sindicatoBiz;
 			}
 		}
 		private System.ComponentModel.IContainer components;
@@ -49,7 +49,7 @@ namespace FPSind
 		private bool checkInicial;
 		private Label label1;
 		private CheckBox avisoPrevioCheckBox;
-		private SindicatoBiz sindicatobiz;
+		private SindicatoBiz sindicatoBiz;
 
 		private void InitializeComponent()
 		{
